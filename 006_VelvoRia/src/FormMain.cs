@@ -387,7 +387,7 @@ namespace VelvoRia
         {
             // Returns before the launch lock is taken, so an early exit here never leaves
             // bEnableOpenSoftware false.
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 0 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
@@ -440,7 +440,7 @@ namespace VelvoRia
         //打开软件-2
         private void lblControl2_Click(object sender, EventArgs e)
         {
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 1 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
@@ -482,7 +482,7 @@ namespace VelvoRia
         //打开软件-3
         private void lblControl3_Click(object sender, EventArgs e)
         {
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 2 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
@@ -524,7 +524,7 @@ namespace VelvoRia
         //打开软件-4
         private void lblControl4_Click(object sender, EventArgs e)
         {
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 3 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
@@ -566,7 +566,7 @@ namespace VelvoRia
         //打开软件-5
         private void lblControl5_Click(object sender, EventArgs e)
         {
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 4 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
@@ -608,7 +608,7 @@ namespace VelvoRia
         //打开软件-6
         private void lblControl6_Click(object sender, EventArgs e)
         {
-            if (clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser > clsMainControl.laserList.Count - 1)
+            if (clsMainControl.iSelectPage * 6 + 5 > clsMainControl.laserList.Count - 1)
             {
                 return;
             }
