@@ -488,7 +488,38 @@ namespace CymeBex
             /// adding a comma here first. The next free value is 405. Give new members explicit
             /// numbers, because implicit ones count on from whichever member comes before them.
             /// </summary>
-            Main_Title_DehumidityModule = 404//除湿模块
+            Main_Title_DehumidityModule = 404,//除湿模块
+            LASER_TIME = 405,//激光器时间:
+            SAVE_FAIL_QUESTION = 406,//读取失败，是否继续保存？
+            PSW_LENGTH_ERROR = 407,//密码长度不正确
+            PSW_FORMAT_ERROR = 408,//密码格式不正确
+            IP_ERROR = 409,//请输入正确的IP地址
+            EMISSION = 410,//激光危险，是否确认出光？
+            WATER_HIGH_TEMP_ALERT_VALUE = 411,//预警值
+            WATER_HIGH_TEMP_ALERT_TIME = 412,//报警预警时间
+            LPVOLTAGE = 413,//LP电压
+            SPLIT_POWER = 414,//【0】分体电源
+            FIRST_POWER = 415,//【1】初代一体化电源
+            SECOND_POWER = 416,//【2】二代全一体化电源
+            WATER_LAPSE = 417,//传感器失效
+            WATER_WARNING = 418,//预警
+            POWERCH_CORRECT_POWER = 419,//功率校正值[W]
+            POWERCH_LIGHT_ALARM = 420,//出光报警
+            POWERCH_LIGHT_PROTECT = 421,//出光保护
+            POWERCH_LEAK_PROTECT = 422,//漏光保护
+            POWERCH_PRIMARY_LIGHT = 423,//一级出光
+            POWERCH_SECONDARY_LIGHT = 424,//二级出光
+            PLUS_WIDTH = 425,//脉宽最小值为0.15ms
+            COMMAND_LENGTH = 426,//命令长度:
+            SELECT_PROGRAM = 427,//请选择程序
+            ERR_HIGH = 428,//Err电平高电平正常
+            ERR_LOW = 429,//Err电平低电平正常
+            EMIT_HIGH = 430,//高电平开启
+            EMIT_LOW = 431,//低电平开启
+            PROGRAM_NO_SELECT = 432,//未选择程序
+            MasterModule_Title_PowerType1 = 433,//电流模式
+            MasterModule_Title_PowerType2 = 434,//恒功率模式
+            MasterModule_Title_PowerType3 = 435//调制模式
 
     }
     /// <summary>

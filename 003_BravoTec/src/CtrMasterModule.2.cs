@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
+using GalmeBex;
+using CymeBex;
 
 namespace BravoTec
 {

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
+using GalmeBex;
+using CymeBex;
 
 namespace BravoTec
 {

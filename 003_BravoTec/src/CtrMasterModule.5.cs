@@ -7,6 +7,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using GalmeBex;
+using CymeBex;
+using myComponent;
 
 namespace BravoTec
 {

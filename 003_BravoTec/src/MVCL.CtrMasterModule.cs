@@ -6,6 +6,9 @@ using System.IO;
 using System.Threading;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using GalmeBex;
+using CymeBex;
+using MyStruct;
 
 namespace BravoTec
 {

@@ -47,25 +47,25 @@ namespace GalmeBex
             {
                 if (clsMainControl.bRecSetLaserLockDate == true)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetSuccess));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Success));
 
                     return;
                 }
                 Thread.Sleep(10);
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetFailed));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Failure));
         }
         private void btnLock_Click(object sender, EventArgs e)
         {
             if (tbLockPassword.Text.Trim().Length != 16)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_LessthanSixteen));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_LengthError));
                 return;
             }
             byte[] passWord = new byte[8];
             if (!CommHelper.StrToHexByte2(tbLockPassword.Text.Trim(), ref passWord))
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_LockPassError));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_FormatError));
                 return;
             }
 
@@ -80,28 +80,28 @@ namespace GalmeBex
             {
                 if (clsMainControl.bRecSetLockDate == true)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetSuccess));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Success));
                     return;
                 }
                 Thread.Sleep(10);
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetFailed));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Failure));
         }
         private void btnDesEncrypt_Click(object sender, EventArgs e)
         {
             if (tbTerminalCode.Text.Trim() == "")
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordEmpty));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassNullError));
                 return;
             }
             if (tbTerminalCode.Text.Trim().Length > 16)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordMoreThanSixteen));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassLengthError));
                 return;
             }
             if (tbMachineCode.Text == "" || tbMachineCode.Text == "-")
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_ForgetSetTerminalCode));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_LaserSnNullError));
                 return;
             }
             int iYear, iMonth, iDay;
@@ -120,7 +120,7 @@ namespace GalmeBex
                 {
                     if (!(iYear >= 2000 && iYear <= 2099 && iMonth >= 1 && iMonth <= 12 && iDay >= 1 && iDay <= 31))
                     {
-                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_DateError));
+                        MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_DateFormatError));
                         return;
                     }
                 }
@@ -128,7 +128,7 @@ namespace GalmeBex
             uint MachineCode = 0;
             if (!UInt32.TryParse(tbMachineCode.Text, out MachineCode))
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Title_AuthorizationsNotZero));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_LaserSnFormatError));
                 return;
             }
             byte[] szMsg = new byte[8];
@@ -148,7 +148,7 @@ namespace GalmeBex
                 byte[] szKey = new byte[8];
                 if (!CommHelper.StrToHexByte2(tbTerminalCode.Text.Trim(), ref szKey))
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordError));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassFormatError));
                     return;
                 }
                 lblLockPassword.Text = EncryptUtils.myDesEncrypt(szMsg, szKey);
@@ -167,18 +167,18 @@ namespace GalmeBex
         {
             if (tbTerminalCode.Text.Trim().Length > 16)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordMoreThanSixteen));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassLengthError));
                 return;
             }
             if (tbTerminalCode.Text.Trim().Length ==0)
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordEmpty));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassNullError));
                 return;
             }
             byte[] passWord = new byte[8];
             if (!CommHelper.StrToHexByte2(tbTerminalCode.Text.Trim(), ref passWord))
             {
-                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordError));
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_PassFormatError));
                 return;
             }
 
@@ -193,12 +193,12 @@ namespace GalmeBex
             {
                 if (clsMainControl.bRecSetLockPassword == true)
                 {
-                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetSuccess));
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Success));
                     return;
                 }
                 Thread.Sleep(10);
             }
-            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetFailed));
+            MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.License_Msg_Failure));
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
@@ -210,7 +210,7 @@ namespace GalmeBex
             lblMachineCode.Text = UIHelper.GetParaValue(262159, 48);
             if (clsMainControl.iLockYear == 2000 && clsMainControl.iLockMonth == 0 && clsMainControl.iLockDay == 0)
             {
-                lblLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_NoTimeLimit);
+                lblLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Unlimited);
             }
             else
             {
@@ -222,23 +222,23 @@ namespace GalmeBex
         }
         public void LoadLanguage()
         {
-            lblTitleLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_License);
-            lblTitleSetLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetLicense);
-            lblTitleLockCode1.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LaserLockCode);
-            btnLock.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_SetTimeLock);
-            lblTitleLicenseInfo.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LicenseInfo);
-            lblTitleLaserSN1.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LaserSN);
-            lblTitleIntegratorLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_DeviceLockDate);
-            lblGetLicenseCode.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_GetDeviceLockLicenseCode);
-            lblTitleLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LockDate);
-            cbxNoLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_NoTimeLimit);
-            lblTitleLaserSN2.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LaserSN);
-            lblTitlePassword.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPassword);
-            lblTitleLockCode2.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_LaserLockCode);
-            btnSetMachineCode.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_Change);
-            btnSetTerminalCode.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_TerminalPasswordSet);
-            btnDesEncrypt.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_GetAuthorizationCode);
-            btnClose.Text = clsMainControl.GetTitleName(TITLE_NAME.TITLE_Close);
+            lblTitleLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_License);
+            lblTitleSetLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_SetLicense);
+            lblTitleLockCode1.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LaserLicenseCode);
+            btnLock.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_SetLicenseDate);
+            lblTitleLicenseInfo.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LicenseInfo);
+            lblTitleLaserSN1.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LaserSN);
+            lblTitleIntegratorLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_IntegratorLockDate);
+            lblGetLicenseCode.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_GetLicenseCode);
+            lblTitleLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LockDate);
+            cbxNoLockDate.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Unlimited);
+            lblTitleLaserSN2.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LaserSN);
+            lblTitlePassword.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Password);
+            lblTitleLockCode2.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_LaserLicenseCode);
+            btnSetMachineCode.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Modify);
+            btnSetTerminalCode.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_SetPassword);
+            btnDesEncrypt.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Generate);
+            btnClose.Text = clsMainControl.GetTitleName(TITLE_NAME.License_Title_Close);
 
         }
     }

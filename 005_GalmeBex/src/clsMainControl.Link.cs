@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using Obvevia_DLL;
+using CymeBex;
+using DorveBex;
+using MyStruct;
+using myComponent;
+
+namespace GalmeBex
+{
+    /// <summary>
+    /// The start arguments, the UDP link, and the services BravoTec's master page calls by its own
+    /// names (board id first): each is the same store or helper GalmeBex uses.
+    /// </summary>
+    public static partial class clsMainControl
+    {
+        //启动参数: 激光器IP, 激光器类型
+        public static string sLaserIP = "";
+        public static string sLaserType = "";
+        public static Thread udpRecThread;
+        public static DateTime lastRecTime;
+
+        public static string sPowerMeterValue = "";
+        public static bool bAutoReadPower = false;
+
+        public static Dictionary<int, PARA_INFO> DataBuffer { get { return CurrentValue; } }
+        public static List<byte[]> setParaList { get { return ManualSetParaList; } }
+        public static List<byte[]> readParaList { get { return ManualReadParaList; } }
+
+        /// <summary>Opens the UDP link to the laser (port from the LaserPort setting) and starts its receiver.</summary>
+        public static void StartUdpRec()
+        {
+            int port = Convert.ToInt32(ConfigurationManager.AppSettings["LaserPort"]);
+            UDPHelper.Open(sLaserIP, port);
+            udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
+            udpRecThread.IsBackground = true;
+            udpRecThread.Start();
+        }
+
+        /// <summary>A frame from the laser marks the link connected; 3 s without one, not connected.</summary>
+        private static void UdpRecWorkThread()
+        {
+            while (true)
+            {
+                byte[] data = UDPHelper.Receive();
+                if (data != null)
+                {
+                    lastRecTime = DateTime.Now;
+                    CommonThread.isConnect = true;
+                }
+                else if ((DateTime.Now - lastRecTime).TotalSeconds > 3)
+                {
+                    CommonThread.isConnect = false;
+                }
+            }
+        }
+
+        public static byte[] GetSingleReadBuffer(int board, int code)
+        {
+            return DataHelper.GetSingleReadBuffer(board, code);
+        }
+
+        public static string GetSendComm(ushort addr, byte cmd, byte[] data, int len)
+        {
+            return DataHelper.GetSendComm(addr, cmd, data, len);
+        }
+
+        public static void SendDataByClient(byte[] data)
+        {
+            UDPHelper.Send(data);
+        }
+
+        public static bool StrToHexByte2(string hex, ref byte[] buf)
+        {
+            return CommHelper.StrToHexByte2(hex, ref buf);
+        }
+
+        public static void InitReadParaList(List<byte[]> lst)
+        {
+            ManualReadParaList = lst;
+        }
+
+        /// <summary>
+        /// Fills each pending row of readParaResultList from its reply; a row with no reply within
+        /// iReadParaTimeOut of readTime becomes "TimeOut". True when no row is pending.
+        /// </summary>
+        public static bool CheckReadParaResult()
+        {
+            bool value = true;
+            for (int i = 0; i < readParaResultList.Count; i++)
+            {
+                READ_PARA_RESULT result = readParaResultList[i];
+                PARA_INFO info = CurrentValue[result.controlID];
+                if (result.result == "-")
+                {
+                    if (info.recReadTime >= info.readTime)
+                    {
+                        result.result = ((RESULT_TYPE)Math.Min((info.recReadDataType & 0xF0) >> 4, (int)RESULT_TYPE.PROCESSBUZY)).ToString();
+                        result.value = UIHelper.GetParaValue(result.controlID);
+                        if ((info.recReadDataType & 0xF0) != 0) bReadParaResultSuccess = false;
+                    }
+                    else if ((DateTime.Now - info.readTime).TotalMilliseconds > iReadParaTimeOut)
+                    {
+                        result.result = "TimeOut";
+                        bReadParaResultSuccess = false;
+                    }
+                    readParaResultList[i] = result;
+                }
+                if (result.result == "-") value = false;
+            }
+            return value;
+        }
+
+        public static string GetParaValue(int board, int code)
+        {
+            return UIHelper.GetParaValue(code, board);
+        }
+
+        /// <summary>A version word as its four bytes, e.g. "1.2.0.3".</summary>
+        public static string GetVersionParaValue(int board, int code)
+        {
+            PARA_INFO info;
+            int id = DataHelper.GetCompleteID(code, board);
+            if (!CurrentValue.TryGetValue(id, out info) || UIHelper.GetParaValue(id) == "-") return "-";
+            return info.readByts[0] + "." + info.readByts[1] + "." + info.readByts[2] + "." + info.readByts[3];
+        }
+
+        public static int GetNumParaValue(int board, int code)
+        {
+            PARA_INFO info;
+            if (!CurrentValue.TryGetValue(DataHelper.GetCompleteID(code, board), out info)) return 0;
+            return info.readByts[0] << 24 | info.readByts[1] << 16 | info.readByts[2] << 8 | info.readByts[3];
+        }
+
+        public static string GetParaName(int code, int board)
+        {
+            PARA_INFO info;
+            if (!CurrentValue.TryGetValue(DataHelper.GetCompleteID(code, board), out info)) return "";
+            return language == LANGUAGE.EN ? info.EnName : info.ChName;
+        }
+
+        public static string GetBitParaName(int code, int board, int bit)
+        {
+            BitDataMsg msg;
+            if (!CurrentBitValue.TryGetValue(DataHelper.GetBitCompleteID(code, board, bit), out msg)) return "";
+            return language == LANGUAGE.EN ? msg.BitEnName : msg.BitChName;
+        }
+
+        private static uint GetWord(int board, int code)
+        {
+            return (uint)GetNumParaValue(board, code);
+        }
+
+        public static void SetPicBoxState(PictureBox pb, int board, int code, int bit, Color off, Color on)
+        {
+            pb.BackColor = ((GetWord(board, code) >> bit) & 1) == 1 ? on : off;
+        }
+
+        public static void SetMyBtnState(myButtonCheck btn, int board, int code, int bit)
+        {
+            btn.Checked = ((GetWord(board, code) >> bit) & 1) == 1;
+        }
+
+        /// <summary>Queues one 8-byte set entry: the 4 key bytes, then the 4 value bytes.</summary>
+        private static void AddSetPara(int id, uint value)
+        {
+            byte[] entry = new byte[8] { (byte)(id >> 24), (byte)(id >> 16), (byte)(id >> 8), (byte)id,
+                (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
+            for (int i = 0; i < setParaList.Count; i++)
+            {
+                if (setParaList[i][0] == entry[0] && setParaList[i][1] == entry[1] && setParaList[i][2] == entry[2] && setParaList[i][3] == entry[3])
+                {
+                    setParaList[i] = entry;
+                    return;
+                }
+            }
+            setParaList.Add(entry);
+        }
+
+        public static void SetValuePara(double value, int board, int code)
+        {
+            int id = DataHelper.GetCompleteID(code, board);
+            switch ((DATA_TYPE)((id >> 24) & 0xFF))
+            {
+                case DATA_TYPE.Type_Float:
+                    AddSetPara(id, BitConverter.ToUInt32(BitConverter.GetBytes((float)value), 0));
+                    break;
+                default:
+                    AddSetPara(id, (uint)(long)Math.Round(value));
+                    break;
+            }
+        }
+
+        /// <summary>The text box's value in the parameter's type; text that does not parse clears bSetParaCondition.</summary>
+        public static void SetTextBoxPara(TextBox tb, int board, int code)
+        {
+            double value;
+            string text = tb.Text.Trim();
+            if (text.StartsWith("0x") && uint.TryParse(text.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out uint hex))
+                SetValuePara(hex, board, code);
+            else if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+                SetValuePara(value, board, code);
+            else
+                bSetParaCondition = false;
+        }
+
+        /// <summary>Sets or clears one bit of the word: of the entry already queued for it, else of its last read value.</summary>
+        public static void SetBitPara(bool on, int board, int code, int bit)
+        {
+            int id = DataHelper.GetCompleteID(code, board);
+            uint word = GetWord(board, code);
+            foreach (byte[] entry in setParaList)
+            {
+                if ((entry[0] << 24 | entry[1] << 16 | entry[2] << 8 | entry[3]) == id)
+                    word = (uint)(entry[4] << 24 | entry[5] << 16 | entry[6] << 8 | entry[7]);
+            }
+            AddSetPara(id, on ? word | (1u << bit) : word & ~(1u << bit));
+        }
+    }
+}
