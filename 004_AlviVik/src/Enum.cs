@@ -156,7 +156,8 @@ namespace AlviVik
         CS801,
         CS900,
         CS901,
-        Unknow
+        Unknow,
+        CS500
     }
 
     //激光器状态

@@ -345,7 +345,7 @@ namespace AlviVik
             resources.ApplyResources(this.lblSelectLanguage, "lblSelectLanguage");
             this.lblSelectLanguage.ForeColor = System.Drawing.SystemColors.Control;
             this.lblSelectLanguage.Name = "lblSelectLanguage";
-            this.lblSelectLanguage.Click += new System.EventHandler(this.lblSelectLanguage_Click);
+            this.lblSelectLanguage.Click += new System.EventHandler(this.pbSelectLanguage_Click);
             // 
             // lblSelectMode
             // 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.IO;
 
 
 namespace VelvoRia
@@ -414,7 +415,7 @@ namespace VelvoRia
                 // by one space.
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,
@@ -458,7 +459,7 @@ namespace VelvoRia
             {
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,
@@ -500,7 +501,7 @@ namespace VelvoRia
             {
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,
@@ -542,7 +543,7 @@ namespace VelvoRia
             {
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,
@@ -584,7 +585,7 @@ namespace VelvoRia
             {
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,
@@ -625,7 +626,7 @@ namespace VelvoRia
             {
                 ProcessStartInfo psi = new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\" + sOpenSoftware,
+                    FileName = Path.Combine(Application.StartupPath, sOpenSoftware),
                     UseShellExecute = false,
                     WorkingDirectory = Application.StartupPath,
                     CreateNoWindow = true,

@@ -46,7 +46,7 @@ namespace VelvoRia
             }
             ProcessStartInfo psi = new ProcessStartInfo()
             {
-                FileName = Application.StartupPath + "\\" + path,
+                FileName = Path.Combine(Application.StartupPath, path),
                 UseShellExecute = false,
                 WorkingDirectory = Application.StartupPath,
                 CreateNoWindow = true

@@ -282,6 +282,14 @@ namespace DevComponents.DotNetBar
             if (e.Control != header) RefreshHeader();
         }
 
+        // A control sized while its layout was suspended gets no layout pass of its own (Mono
+        // does not run one when the handle is made), so the tab row is laid out here once.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             header.SetBounds(0, 0, Width, HeaderHeight);
