@@ -193,7 +193,7 @@ namespace AlviVik
             tabCtrXP1Status.Controls.Add(clsMainControl.ctrXP1Status);
 
             //初始化 工作日志界面
-            tabItemWorkLog.Visible = false;
+            tabItemWorkLog.Visible = true;
 
             if (tabCtrWorkLog.Controls.Count > 0)
             {
@@ -202,6 +202,9 @@ namespace AlviVik
                     tabCtrWorkLog.Controls[i].Dispose();
                 }
             }
+            CtrWorkLog800 ctrWorkLog = new CtrWorkLog800();
+            ctrWorkLog.Dock = DockStyle.Fill;
+            tabCtrWorkLog.Controls.Add(ctrWorkLog);
 
             if (tabCtrAlarm.Controls.Count > 0)
             {
