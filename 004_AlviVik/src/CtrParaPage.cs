@@ -32,7 +32,8 @@ namespace AlviVik
 
         protected virtual IEnumerable<string[]> GetRows()
         {
-            return clsMainControl.DataBuffer.Values.Where(p => addressList.Contains(p.iAddress)).ToList().Select(Row);
+            lock (clsMainControl.DataBuffer)    //接收线程写入时加同一把锁
+                return clsMainControl.DataBuffer.Values.Where(p => addressList.Contains(p.iAddress)).ToList().Select(Row);
         }
 
         protected static string[] Row(PARA_INFO info)

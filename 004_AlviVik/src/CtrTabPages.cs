@@ -16,7 +16,8 @@ namespace AlviVik
 
         protected override IEnumerable<string[]> GetRows()
         {
-            return clsMainControl.DataBuffer.Values.Where(p => p.iAddress == 0x3E && (p.iParaCode >> 16) == 7).ToList().Select(Row);
+            lock (clsMainControl.DataBuffer)    //接收线程写入时加同一把锁
+                return clsMainControl.DataBuffer.Values.Where(p => p.iAddress == 0x3E && (p.iParaCode >> 16) == 7).ToList().Select(Row);
         }
     }
 

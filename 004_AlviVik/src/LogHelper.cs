@@ -23,10 +23,10 @@ namespace AlviVik
             layout.ActivateOptions();
             RollingFileAppender appender = new RollingFileAppender
             {
-                File = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Log", folder) + Path.DirectorySeparatorChar,
+                File = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Log", folder, folder),   //文件名不可为空（Mono 下 log4net 查已有文件时出错）
                 AppendToFile = true,
                 RollingStyle = RollingFileAppender.RollingMode.Date,
-                DatePattern = "yyyyMMdd'.log'",
+                DatePattern = "'_'yyyyMMdd'.log'",
                 StaticLogFileName = false,
                 Layout = layout,
             };

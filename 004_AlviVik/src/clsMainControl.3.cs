@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
@@ -75,11 +76,14 @@ namespace AlviVik
                 {
                     tcpClient = new TcpClient();
                     bTcpClientConnected = tcpClient.ConnectAsync(sLaserIP, port).Wait(Properties.Settings.Default.ConnectTimeOut) && tcpClient.Connected;
+                    if (bTcpClientConnected)
+                        StartReceive(tcpClient.Client);
                 }
                 else if (laserType == LASER_TYPE.CS801 || laserType == LASER_TYPE.CS901)
                 {
                     udpClient = new UdpClient();
                     udpClient.Connect(sLaserIP, port);
+                    StartReceive(udpClient.Client);
                 }
             }
             catch (Exception ex)
@@ -237,10 +241,29 @@ namespace AlviVik
         {
         }
 
-        //报警状态：当前报警字（0x070081..0x070481）已在查询线程的常量列表中读取，由界面定时器刷新
+        /// <summary>
+        /// 报警状态：查询线程读到的主控状态字（当前状态1..5、传感器异常）每秒比较一次，变化时记入事件（工作日志页写入事件日志）
+        /// </summary>
         public static void StartRefreshAlarmState()
         {
+            MASTER_ID[] words = { MASTER_ID.CurrentState1, MASTER_ID.CurrentState2, MASTER_ID.CurrentState3, MASTER_ID.CurrentState4, MASTER_ID.CurrentState5, MASTER_ID.SensorAlarm };
+            string[] last = new string[words.Length];
+            tmrRefreshAlarmState = new System.Windows.Forms.Timer();
+            tmrRefreshAlarmState.Interval = 1000;
+            tmrRefreshAlarmState.Tick += (s, e) =>
+            {
+                for (int i = 0; i < words.Length; i++)
+                {
+                    string value = GetParaValue(0x3E, (int)words[i]);
+                    PARA_INFO info = DataBuffer[GetParaKey(0x3E, (int)words[i])];
+                    if (value != last[i] && value != "")
+                        listEvent.Add(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + (language == LANGUAGE.EN ? info.sNameEN : info.sNameCH) + " " + value);
+                    last[i] = value;
+                }
+            };
+            tmrRefreshAlarmState.Start();
         }
+        private static System.Windows.Forms.Timer tmrRefreshAlarmState;
 
         /// <summary>
         /// 按当前页面生成查询列表
@@ -291,10 +314,17 @@ namespace AlviVik
         }
 
         /// <summary>
-        /// 记录线程：诊断与分析数据的存储随诊断与分析页面一起做，目前没有要存的数据
+        /// 记录线程：每秒把诊断与分析列表中各参数的当前值写入数据日志
         /// </summary>
         public static void SaveDataWorkThread()
         {
+            while (true)
+            {
+                Thread.Sleep(1000);
+                List<DATA_ANALYSIS_INFO> list = DataAnalysisList.ToList();
+                if (list.Count > 0)
+                    LogHelper.WriteDataLog(string.Join(" ", list.Select(d => "0x" + d.iParaID.ToString("X8") + "=" + GetParaValue((d.iParaID >> 16) & 0xFF, ((d.iParaID >> 24) & 0xFF) << 16 | (d.iParaID & 0xFFFF)))));
+            }
         }
         #endregion
 
@@ -304,17 +334,18 @@ namespace AlviVik
         /// </summary>
         public static byte[] GetShortMsgByts(SHORT_MSG_TYPE type)
         {
+            CultureInfo c = CultureInfo.InvariantCulture;
             string msg = type.ToString();
             switch (type)
             {
                 case SHORT_MSG_TYPE.SQCW:
-                    msg += " " + SendShortMsgPara.fCurrent + " " + SendShortMsgPara.iRate + " " + SendShortMsgPara.fPulseWidth;
+                    msg += " " + SendShortMsgPara.fCurrent.ToString(c) + " " + SendShortMsgPara.iRate + " " + SendShortMsgPara.fPulseWidth.ToString(c);
                     break;
                 case SHORT_MSG_TYPE.SUT:
-                    msg += " " + SendShortMsgPara.fSlowUpTime;
+                    msg += " " + SendShortMsgPara.fSlowUpTime.ToString(c);
                     break;
                 case SHORT_MSG_TYPE.SDT:
-                    msg += " " + SendShortMsgPara.fSlowDownTime;
+                    msg += " " + SendShortMsgPara.fSlowDownTime.ToString(c);
                     break;
                 case SHORT_MSG_TYPE.SPN:
                     msg += " " + SendShortMsgPara.iProgramID;
@@ -324,7 +355,7 @@ namespace AlviVik
         }
 
         /// <summary>
-        /// 等待短指令应答（由接收端写入 ShortMsgRecResult）。0：读取/切换，失败时提示；1：设置/清除，成功失败都提示
+        /// 等待短指令应答（由接收端写入 ShortMsgRecResult）。0：读取/切换，失败、超时时提示；1：设置/清除，成功也提示
         /// </summary>
         public static bool CheckShortMsgResult(int type)
         {
@@ -344,7 +375,7 @@ namespace AlviVik
             if (ShortMsgRecResult == SHORT_MSG_REC_RESULT.Wait)
                 MessageBox.Show(GetLang(LANG_NAME.Main_Msg_CommTimeout));
             else
-                MessageBox.Show(GetLang(type == 1 ? LANG_NAME.Main_Msg_SetFailure : LANG_NAME.Main_Msg_ReadFailure));
+                MessageBox.Show(GetLang(LANG_NAME.Main_Msg_SetFailure));
             return false;
         }
         #endregion
@@ -385,6 +416,135 @@ namespace AlviVik
             return buf;
         }
 
+        /// <summary>
+        /// 接收线程：一行一条应答（回车结束）。':' 开头为帧，其余为短指令应答；套接字关闭时结束
+        /// </summary>
+        private static void StartReceive(Socket socket)
+        {
+            Thread thread = new Thread(() =>
+            {
+                byte[] buffer = new byte[4096];
+                StringBuilder line = new StringBuilder();
+                while (true)
+                {
+                    int n;
+                    try
+                    {
+                        n = socket.Receive(buffer);
+                    }
+                    catch (SocketException ex)
+                    {
+                        //UDP：对方端口未开时的 ICMP 报错，下一次发送后再收
+                        if (socket.ProtocolType == ProtocolType.Udp && (ex.SocketErrorCode == SocketError.ConnectionRefused || ex.SocketErrorCode == SocketError.ConnectionReset))
+                            continue;
+                        break;
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        break;
+                    }
+                    if (n == 0 && socket.ProtocolType == ProtocolType.Tcp)
+                        break;
+                    string text = Encoding.ASCII.GetString(buffer, 0, n);
+                    if (bSaveCommData)
+                        LogHelper.WriteDataLog("Rec:" + text);
+                    foreach (char c in text)
+                    {
+                        if (c == '\r')
+                        {
+                            RecLine(line.ToString());
+                            line.Clear();
+                        }
+                        else if (c != '\n')
+                            line.Append(c);
+                    }
+                }
+                if (socket.ProtocolType == ProtocolType.Tcp && tcpClient != null && socket == tcpClient.Client)
+                    bTcpClientConnected = false;
+            });
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        private static void RecLine(string line)
+        {
+            if (line.StartsWith(":"))
+                RecFrame(line);
+            else if (line.Length > 0)
+                RecShortMsg(line);
+        }
+
+        /// <summary>
+        /// 短指令应答："名称"、"名称: 数值" 或 "名称: ERR"；只认当前等待的指令
+        /// </summary>
+        private static void RecShortMsg(string line)
+        {
+            string[] f = line.Split(new char[] { ' ', ':' }, StringSplitOptions.RemoveEmptyEntries);
+            if (ShortMsgRecResult != SHORT_MSG_REC_RESULT.Wait || f[0] != ShortMsgType.ToString())
+                return;
+            float value = 0;
+            if (f.Length > 1 && !float.TryParse(f[1], NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+            {
+                ShortMsgRecResult = SHORT_MSG_REC_RESULT.Failure;
+                return;
+            }
+            switch (ShortMsgType)
+            {
+                case SHORT_MSG_TYPE.RCS: RecShortMsgPara.fCurrent = value; break;
+                case SHORT_MSG_TYPE.RPRR: RecShortMsgPara.iRate = (int)value; break;
+                case SHORT_MSG_TYPE.RPW: RecShortMsgPara.fPulseWidth = value; break;
+                case SHORT_MSG_TYPE.RUT: RecShortMsgPara.fSlowUpTime = value; break;
+                case SHORT_MSG_TYPE.RDT: RecShortMsgPara.fSlowDownTime = value; break;
+                case SHORT_MSG_TYPE.RPN: RecShortMsgPara.iProgramID = (int)value; break;
+            }
+            ShortMsgRecResult = SHORT_MSG_REC_RESULT.Success;
+        }
+
+        /// <summary>
+        /// 帧应答：读参数（每项 4 字节参数键 + 4 字节值）写入 DataBuffer；程序列表（每个程序 2 字节程序号 + 2 字节指令数）
+        /// </summary>
+        private static void RecFrame(string line)
+        {
+            byte[] b = new byte[(line.Length - 1) / 2];
+            for (int i = 0; i < b.Length; i++)
+            {
+                if (!byte.TryParse(line.Substring(1 + 2 * i, 2), NumberStyles.HexNumber, null, out b[i]))
+                    return;
+            }
+            if (b.Length < 6 || b.Length != 6 + (b[3] << 8 | b[4]) || (b.Take(b.Length - 1).Sum(x => x) & 0xFF) != b[b.Length - 1])
+                return;
+            if (b[2] == clsConst.CMD_READ_PARA)
+            {
+                DateTime now = DateTime.Now;
+                for (int i = 5; i + 8 <= b.Length - 1; i += 8)
+                {
+                    int key = b[i] << 24 | b[i + 1] << 16 | b[i + 2] << 8 | b[i + 3];
+                    lock (DataBuffer)
+                    {
+                        PARA_INFO info;
+                        if (!DataBuffer.TryGetValue(key, out info))
+                            continue;
+                        info.readByts = b.Skip(i + 4).Take(4).ToArray();
+                        info.recReadTime = now;
+                        DataBuffer[key] = info;
+                    }
+                }
+            }
+            else if (b[2] == clsConst.CMD_READ_PROGRAM_LIST)
+            {
+                List<PROGRAM_INFO> list = new List<PROGRAM_INFO>();
+                for (int i = 5; i + 4 <= b.Length - 1; i += 4)
+                {
+                    PROGRAM_INFO program = new PROGRAM_INFO();
+                    program.iProgramID = b[i] << 8 | b[i + 1];
+                    program.iOrderCount = b[i + 2] << 8 | b[i + 3];
+                    list.Add(program);
+                }
+                programList = list;
+                bMasterRecReadProgramList = true;
+            }
+        }
+
         private static int GetParaKey(int addr, int para)
         {
             return ((para >> 16) & 0xFF) << 24 | (addr & 0xFF) << 16 | (para & 0xFFFF);
@@ -422,12 +582,16 @@ namespace AlviVik
             foreach (byte[] item in readParaList)
             {
                 int key = item[0] << 24 | item[1] << 16 | item[2] << 8 | item[3];
-                if (DataBuffer.ContainsKey(key))
+                PARA_INFO info;
+                if (!DataBuffer.TryGetValue(key, out info))
                 {
-                    PARA_INFO info = DataBuffer[key];
-                    info.readTime = dtReadPara;
-                    DataBuffer[key] = info;
+                    info.iAddress = item[1];
+                    info.iParaCode = item[0] << 16 | item[2] << 8 | item[3];
+                    info.sParaID = info.sNameCH = info.sNameEN = "0x" + key.ToString("X8");
                 }
+                info.readTime = dtReadPara;
+                lock (DataBuffer)
+                    DataBuffer[key] = info;
             }
             byte[] data = readParaList.SelectMany(b => b).ToArray();
             string comm = GetSendComm((UInt16)GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_READ_PARA, data, data.Length);
@@ -526,7 +690,8 @@ namespace AlviVik
                 info.iAddress = addr;
                 info.iParaCode = para;
                 info.sParaID = info.sNameCH = info.sNameEN = "0x" + key.ToString("X8");
-                DataBuffer[key] = info;
+                lock (DataBuffer)
+                    DataBuffer[key] = info;
             }
             if (((para >> 16) & 0xFF) == 7 && value.StartsWith("0x"))
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.Globalization;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Obvevia_DLL;
@@ -32,17 +33,22 @@ namespace GalmeBex
         public static List<byte[]> setParaList { get { return ManualSetParaList; } }
         public static List<byte[]> readParaList { get { return ManualReadParaList; } }
 
-        /// <summary>Opens the UDP link to the laser (port from the LaserPort setting) and starts its receiver.</summary>
+        public static int iLaserPort = Convert.ToInt32(ConfigurationManager.AppSettings["LaserPort"]);
+        public static Thread autoReadThread;
+
+        /// <summary>Opens the UDP link to the laser (port from the LaserPort setting), starts its receiver and the poll.</summary>
         public static void StartUdpRec()
         {
-            int port = Convert.ToInt32(ConfigurationManager.AppSettings["LaserPort"]);
-            UDPHelper.Open(sLaserIP, port);
+            UDPHelper.Open(sLaserIP, iLaserPort);
             udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
             udpRecThread.IsBackground = true;
             udpRecThread.Start();
+            autoReadThread = new Thread(new ThreadStart(AutoReadWorkThread));
+            autoReadThread.IsBackground = true;
+            autoReadThread.Start();
         }
 
-        /// <summary>A frame from the laser marks the link connected; 3 s without one, not connected.</summary>
+        /// <summary>A frame from the laser marks the link connected and is decoded; 3 s without one, not connected.</summary>
         private static void UdpRecWorkThread()
         {
             while (true)
@@ -52,11 +58,184 @@ namespace GalmeBex
                 {
                     lastRecTime = DateTime.Now;
                     CommonThread.isConnect = true;
+                    ushort addr;
+                    byte cmd;
+                    byte[] payload;
+                    if (DecodeFrame(Encoding.UTF7.GetString(data), out addr, out cmd, out payload))
+                        DealRecData(cmd, payload);
                 }
                 else if ((DateTime.Now - lastRecTime).TotalSeconds > 3)
                 {
                     CommonThread.isConnect = false;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Every 500 ms reads the group of autoReadParaList that autoReadType names (a tab of the
+        /// master page has none: the isAuto parameters then), iMaxDataSize a frame. When the link
+        /// comes up, reads the laser's information and lock dates.
+        /// </summary>
+        private static void AutoReadWorkThread()
+        {
+            bool connected = false;
+            while (true)
+            {
+                if (CommonThread.isConnect && !connected)
+                {
+                    ReadInfo();
+                    ReadLockDate();
+                }
+                connected = CommonThread.isConnect;
+                List<byte[]> list = AutoReadConstParaList;
+                foreach (struct_AutoReadPara para in autoReadParaList.ToArray())
+                {
+                    if (para.autoReadType == autoReadType) list = para.paraList;
+                }
+                for (int j = 0; j * iMaxDataSize < list.Count; j++)
+                {
+                    if (j > 0) Thread.Sleep(iReadParaTimeDelay);
+                    byte[] buffer = DataHelper.GetMultiReadBuffer(list.GetRange(j * iMaxDataSize, Math.Min(iMaxDataSize, list.Count - j * iMaxDataSize)));
+                    UDPHelper.Send(Encoding.UTF7.GetBytes(DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, buffer, buffer.Length)));
+                }
+                Thread.Sleep(500);
+            }
+        }
+
+        /// <summary>One text frame of GetSendComm's layout back into its parts; false when it is not one or its sum is wrong.</summary>
+        private static bool DecodeFrame(string text, out ushort addr, out byte cmd, out byte[] data)
+        {
+            addr = 0;
+            cmd = 0;
+            data = null;
+            int start = text.IndexOf('@');
+            if (start < 0 || text.Length < start + 13) return false;
+            try
+            {
+                addr = Convert.ToUInt16(text.Substring(start + 1, 4), 16);
+                cmd = Convert.ToByte(text.Substring(start + 5, 2), 16);
+                int len = Convert.ToInt32(text.Substring(start + 7, 4), 16);
+                if (text.Length < start + 13 + len * 2) return false;
+                data = new byte[len];
+                int sum = (addr >> 8) + (addr & 0xFF) + cmd + (len >> 8) + (len & 0xFF);
+                for (int i = 0; i < len; i++)
+                {
+                    data[i] = Convert.ToByte(text.Substring(start + 11 + i * 2, 2), 16);
+                    sum += data[i];
+                }
+                return Convert.ToByte(text.Substring(start + 11 + len * 2, 2), 16) == (sum & 0xFF);
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+        }
+
+        private static string GetText(byte[] data)
+        {
+            return Encoding.Default.GetString(data).TrimEnd('\0');
+        }
+
+        /// <summary>
+        /// One reply of the laser. A read (0x31) gives per parameter its 4 key bytes, a status byte
+        /// (high nibble RESULT_TYPE, low nibble data type) and 4 value bytes; a set (0x32) its 4 key
+        /// bytes and a status byte; every other command a status byte (0 = done) or what it reads.
+        /// </summary>
+        private static void DealRecData(byte cmd, byte[] data)
+        {
+            bool ok = data.Length > 0 && data[0] == 0;
+            switch (cmd)
+            {
+                case 0x31:
+                    for (int i = 0; i + 9 <= data.Length; i += 9)
+                    {
+                        int id = data[i] << 24 | data[i + 1] << 16 | data[i + 2] << 8 | data[i + 3];
+                        PARA_INFO info;
+                        if (!CurrentValue.TryGetValue(id, out info)) continue;
+                        info.recReadDataType = data[i + 4];
+                        if ((data[i + 4] & 0xF0) == 0)
+                        {
+                            info.readByts = new byte[] { data[i + 5], data[i + 6], data[i + 7], data[i + 8] };
+                            info.bReadFromFile = false;
+                        }
+                        info.recReadTime = DateTime.Now;
+                        CurrentValue[id] = info;
+                    }
+                    break;
+                case 0x32:
+                    for (int i = 0; i + 5 <= data.Length; i += 5)
+                    {
+                        int id = data[i] << 24 | data[i + 1] << 16 | data[i + 2] << 8 | data[i + 3];
+                        PARA_INFO info;
+                        if (!CurrentValue.TryGetValue(id, out info)) continue;
+                        info.recSetDataType = data[i + 4];
+                        info.recSetTime = DateTime.Now;
+                        CurrentValue[id] = info;
+                    }
+                    break;
+                case 0x34:
+                    sSystemInfo = GetText(data);
+                    bRecReadSystemInfo = true;
+                    break;
+                case 0x35:
+                    sMasterSN = GetText(data);
+                    bRecReadMasterSN = true;
+                    break;
+                case 0x37:
+                    bRecSetPassword = ok;
+                    break;
+                case 0x38:
+                    if (data.Length < 6) break;
+                    sLaserDateTime = (2000 + data[0]) + "-" + data[1].ToString("D2") + "-" + data[2].ToString("D2") + " "
+                        + data[3].ToString("D2") + ":" + data[4].ToString("D2") + ":" + data[5].ToString("D2");
+                    bRecReadLaserDate = true;
+                    break;
+                case 0x39:
+                    if (ok) bRecSetLaserTime = true;
+                    else bSetParaPermission = false;
+                    break;
+                case 0x3B:
+                    bRecSetLockPassword = ok;
+                    break;
+                case 0x3C:
+                    bRecSetLockDate = ok;
+                    break;
+                case 0x3D:
+                    if (data.Length < 3) break;
+                    iLockYear = 2000 + data[0];
+                    iLockMonth = data[1];
+                    iLockDay = data[2];
+                    bRecReadLockDate = true;
+                    break;
+                case 0x3F:
+                    sLaserModel = GetText(data);
+                    bRecReadLaserModel = true;
+                    break;
+                case 0x40:
+                    bRecSetModel = ok;
+                    break;
+                case 0x42:
+                    bRecSetUserMode = ok;
+                    break;
+                case 0x43:
+                    if (data.Length < 3) break;
+                    iLaserLockYear = 2000 + data[0];
+                    iLaserLockMonth = data[1];
+                    iLaserLockDay = data[2];
+                    bRecReadLaserLockDate = true;
+                    break;
+                case 0x44:
+                    bRecSetLaserLockDate = ok;
+                    break;
+                case 0x69:
+                    bRecSetLaserWorkTime = ok;
+                    break;
+                case 0x70:
+                    bRecClearLaserWorkTime = ok;
+                    break;
+                case 0x74:
+                    bMasterRecClearFiberAlarm = ok;
+                    break;
             }
         }
 

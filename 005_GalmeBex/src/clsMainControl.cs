@@ -2246,9 +2246,8 @@ namespace GalmeBex
                 {
                     if (param.ParaType == "Parm")
                     {
-                        // Always uses master id 48, whatever MasterID the parameter declares. ID
-                        // is hexadecimal.
-                        recMsg = DataHelper.GetSingleReadBuffer(48, Convert.ToInt32(param.ID, 16));
+                        // Under the MasterID the parameter declares. ID is hexadecimal.
+                        recMsg = DataHelper.GetSingleReadBuffer(Convert.ToInt32(param.MasterID, 16), Convert.ToInt32(param.ID, 16));
                         ManualReadParaList.Add(recMsg);
                     }
                 }

@@ -3,7 +3,9 @@
 // each with the values of one line of lasers.txt, and answers the launcher's frames (see
 // VelvoRia.clsMainControl): a search reports each laser's values, a network-settings request
 // is stored when it is well formed and reported on the next search, and refused otherwise.
-// Start: LaserStandIn.exe <count> [lasers file] [port]
+// A CS4200 also answers the LCM4200 program's frames: see Lcm4200Laser.cs.
+// A CS800/CS801/CS900/CS901 also answers the LCM800 program's frames: see Lcm800Laser.cs.
+// Start: LaserStandIn.exe <count> [lasers file] [port] [LCM4200 port, 9200] [LCM800 port, 10001]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -144,6 +146,8 @@ namespace LaserStandIn
             int port = args.Length > 2 ? int.Parse(args[2]) : 9100;
             LaserStandIn s = FromFile(file, count);
             s.Start(port);
+            Lcm4200Laser.StartAll(s, args.Length > 3 ? int.Parse(args[3]) : 9200, AppDomain.CurrentDomain.BaseDirectory);
+            Lcm800Laser.StartAll(s, args.Length > 4 ? int.Parse(args[4]) : 10001, AppDomain.CurrentDomain.BaseDirectory);
             foreach (Laser l in s.Lasers)
             {
                 Console.WriteLine(l.IP + " " + l.LaserType + " " + l.SN);
