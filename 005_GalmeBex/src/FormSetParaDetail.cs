@@ -89,7 +89,8 @@ namespace GalmeBex
             List<byte[]> list = clsMainControl.setParaList;
             for (int j = 0; j * clsMainControl.iMaxSetDataSize < list.Count; j++)
             {
-                if (j > 0) Thread.Sleep(clsMainControl.iReadParaTimeDelay);
+                // Every reply must come within iReadParaTimeOut of the one setTime stamp: 100 ms apart.
+                if (j > 0) Thread.Sleep(100);
                 List<byte> data = new List<byte>();
                 for (int i = j * clsMainControl.iMaxSetDataSize; i < Math.Min(list.Count, (j + 1) * clsMainControl.iMaxSetDataSize); i++)
                     data.AddRange(list[i]);
