@@ -21,7 +21,3 @@ namespace MyStruct
         public string EnName;
     }
 }
-
-// Imported by CtrMasterModule with no type used from them.
-namespace BinarySerialize { }
-namespace SerialPortPara { }
