@@ -8,9 +8,9 @@ namespace GalmeBex
     /// <summary>A power module page: one row (name, value) a POWER_ID member whose name starts with the module's prefix, read under master 32.</summary>
     public class CtrPowerModule : UserControl
     {
-        private List<POWER_ID> ids = new List<POWER_ID>();
-        private List<Label> lblNames = new List<Label>();
-        private List<Label> lblValues = new List<Label>();
+        protected List<POWER_ID> ids = new List<POWER_ID>();
+        protected List<Label> lblNames = new List<Label>();
+        protected List<Label> lblValues = new List<Label>();
         private Timer tmrShowValue;
 
         public CtrPowerModule(string prefix)
@@ -41,7 +41,7 @@ namespace GalmeBex
             this.ResumeLayout(false);
         }
 
-        private void tmrShowValue_Tick(object sender, EventArgs e)
+        protected void tmrShowValue_Tick(object sender, EventArgs e)
         {
             for (int i = 0; i < ids.Count; i++)
                 lblValues[i].Text = clsMainControl.GetParaValue(32, (int)ids[i]);
