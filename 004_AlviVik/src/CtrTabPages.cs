@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace AlviVik
 {
@@ -50,10 +51,40 @@ namespace AlviVik
         }
     }
 
-    //诊断与分析：分析列表中的参数
+    //诊断与分析：分析列表中的参数（从参数字典中选择加入，查询线程随后读取）
     public class CtrDataAnalysis : CtrParaPage
     {
-        public CtrDataAnalysis() : base() { }
+        private ComboBox cbxPara = new ComboBox();
+
+        public CtrDataAnalysis() : base()
+        {
+            Panel pTop = new Panel();
+            pTop.Dock = DockStyle.Top;
+            pTop.Height = 34;
+            cbxPara.SetBounds(4, 5, 360, 24);
+            cbxPara.DropDownStyle = ComboBoxStyle.DropDownList;
+            lock (clsMainControl.DataBuffer)
+                cbxPara.Items.AddRange(clsMainControl.DataBuffer.Where(p => p.Value.sNameCH != null).Select(p => new KeyValuePair<int, string>(p.Key, "0x" + p.Key.ToString("X8") + " " + (clsMainControl.language == LANGUAGE.EN ? p.Value.sNameEN : p.Value.sNameCH))).Cast<object>().ToArray());
+            cbxPara.DisplayMember = "Value";
+            Button btnAdd = new Button();
+            btnAdd.SetBounds(370, 4, 80, 26);
+            btnAdd.Text = clsMainControl.language == LANGUAGE.EN ? "Add" : "添加";
+            btnAdd.Click += (s, e) => AddPara();
+            pTop.Controls.Add(cbxPara);
+            pTop.Controls.Add(btnAdd);
+            Controls.Add(pTop);
+        }
+
+        private void AddPara()
+        {
+            if (cbxPara.SelectedItem == null)
+                return;
+            DATA_ANALYSIS_INFO item = new DATA_ANALYSIS_INFO();
+            item.iParaID = ((KeyValuePair<int, string>)cbxPara.SelectedItem).Key;
+            clsMainControl.DataAnalysisList.Add(item);
+            clsMainControl.InitReadAnalysisStateList();
+            clsMainControl.bUpdateReadStateList = true;
+        }
 
         protected override IEnumerable<string[]> GetRows()
         {

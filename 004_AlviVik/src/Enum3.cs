@@ -126,11 +126,12 @@ namespace AlviVik
         public DateTime recReadTime;//读取应答时间
     }
 
-    //功率曲线点
+    //功率曲线点（功率计读数）
     public struct struct_PowerInfo
     {
         public DateTime time;
-        public int iPower;
+        public int iCenterPower;
+        public int iRingPower;
     }
 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -148,7 +149,7 @@ namespace AlviVik
     }
 
     /// <summary>
-    /// 关于：软件名称、版本与当前激光器
+    /// 关于：软件名称与版本，打开时读取激光器的版本（主控 MCU、CPLD，工控机软件）
     /// </summary>
     public class FormAbout : FormDialogBase
     {
@@ -156,39 +157,43 @@ namespace AlviVik
         {
             Text = EN ? "About" : "关于";
             Assembly assembly = Assembly.GetExecutingAssembly();
-            AddLabel(assembly.GetName().Name, 30, 30, 360);
-            AddLabel((EN ? "Version: " : "版本：") + assembly.GetName().Version, 30, 65, 360);
-            AddLabel((EN ? "Laser: " : "激光器：") + clsMainControl.laserType + "  " + clsMainControl.sLaserIP, 30, 100, 360);
+            AddLabel(assembly.GetName().Name + "  " + (EN ? "Version: " : "版本：") + assembly.GetName().Version, 30, 20, 360);
+            AddLabel((EN ? "Laser: " : "激光器：") + clsMainControl.laserType + "  " + clsMainControl.sLaserIP, 30, 50, 360);
+            clsMainControl.ReadParaAndWait(new List<byte[]> { clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.MCUVersion), clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.CPLDVersion), clsMainControl.GetSingleReadBuffer(0x3D, (int)IPC_ID.SoftwareVersion) });
+            AddLabel((EN ? "MCU version: " : "MCU版本：") + clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.MCUVersion), 30, 80, 360);
+            AddLabel((EN ? "CPLD version: " : "CPLD版本：") + clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CPLDVersion), 30, 110, 360);
+            AddLabel((EN ? "IPC software version: " : "工控机软件版本：") + clsMainControl.GetParaValue(0x3D, (int)IPC_ID.SoftwareVersion), 30, 140, 360);
             AddButton("确定", "OK", (s, e) => Close());
         }
     }
 
     /// <summary>
-    /// 授权：显示激光器报告的注册码状态（主控传感器报警字的 RegistrationCodeExpired 位）
+    /// 授权：打开时读取并显示激光器报告的授权状态（限时锁定、注册码到期、密码版本），不做任何校验
     /// </summary>
     public class FormLicense : FormDialogBase
     {
         public FormLicense()
         {
             Text = EN ? "License" : "授权";
-            string state;
-            if (clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.SensorAlarm) == "")
-                state = EN ? "Not read" : "未读取";
-            else if ((((uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SensorAlarm) >> (int)MASTER_SENSOR_ALARM.RegistrationCodeExpired) & 1) == 1)
-                state = EN ? "The registration code has expired, please contact the supplier" : "该设备注册码已经到期，请联系供应商";
-            else
-                state = EN ? "Valid" : "正常";
-            AddLabel((EN ? "Registration code: " : "注册码：") + state, 30, 40, 370);
+            bool bRead = clsMainControl.ReadParaAndWait(new List<byte[]> { clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.CurrentState1), clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.SensorAlarm), clsMainControl.GetSingleReadBuffer(0x3D, (int)IPC_ID.PasswordVersion) });
+            string yes = EN ? "Yes" : "是", no = EN ? "No" : "否", unread = clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadFailure);
+            bool bLocked = (((uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.CurrentState1) >> (int)MASTER_STATE1.TimeLimitedLocking) & 1) == 1;
+            bool bExpired = (((uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SensorAlarm) >> (int)MASTER_SENSOR_ALARM.RegistrationCodeExpired) & 1) == 1;
+            AddLabel((EN ? "Time-limited locking: " : "限时锁定：") + (bRead ? (bLocked ? yes : no) : unread), 30, 30, 370);
+            AddLabel((EN ? "Registration code expired: " : "注册码到期：") + (bRead ? (bExpired ? yes : no) : unread), 30, 60, 370);
+            AddLabel((EN ? "Password version: " : "密码版本：") + (bRead ? clsMainControl.GetParaValue(0x3D, (int)IPC_ID.PasswordVersion) : unread), 30, 90, 370);
+            if (bRead && bExpired)
+                AddLabel(EN ? "The registration code has expired, please contact the supplier" : "该设备注册码已经到期，请联系供应商", 30, 120, 370).ForeColor = Color.DarkRed;
             AddButton("确定", "OK", (s, e) => Close());
         }
     }
 
     /// <summary>
-    /// 模式选择
+    /// 模式选择：确定后置 clsMainControl.mode
     /// </summary>
     public class FormMode : FormDialogBase
     {
-        public MODE SelectedMode = MODE.Monitor_Mode;
+        public MODE SelectedMode = clsMainControl.mode;
 
         public FormMode()
         {
@@ -205,7 +210,8 @@ namespace AlviVik
                 Controls.Add(rb);
                 y += 30;
             }
-            AddButton("确定", "OK", (s, e) => Close());
+            AddButton("取消", "Cancel", (s, e) => Close());
+            AddButton("确定", "OK", (s, e) => { clsMainControl.mode = SelectedMode; Close(); });
         }
     }
 
@@ -227,7 +233,7 @@ namespace AlviVik
     }
 
     /// <summary>
-    /// 读参数结果：各项是否读到
+    /// 读参数结果：未读到的各项
     /// </summary>
     public class FormReadParaResult : FormDialogBase
     {
@@ -242,14 +248,15 @@ namespace AlviVik
                 PARA_INFO info;
                 bool bRec = clsMainControl.DataBuffer.TryGetValue(key, out info) && info.recReadTime >= info.readTime && info.readByts != null;
                 string name = info.sParaID == null ? "0x" + key.ToString("X8") : (EN ? info.sNameEN : info.sNameCH);
-                lv.Items.Add(new ListViewItem(new string[] { name, clsMainControl.GetLang(bRec ? LANG_NAME.Main_Msg_ReadSuccess : LANG_NAME.Main_Msg_ReadFailure) }));
+                if (!bRec)
+                    lv.Items.Add(new ListViewItem(new string[] { name, clsMainControl.GetLang(bRec ? LANG_NAME.Main_Msg_ReadSuccess : LANG_NAME.Main_Msg_ReadFailure) }));
             }
             AddButton("确定", "OK", (s, e) => Close());
         }
     }
 
     /// <summary>
-    /// 设定参数明细：要修改的参数、原值与新值
+    /// 设定参数明细：要修改的参数、原值与新值；确定后发出设定并等待应答，取消则不发
     /// </summary>
     public class FormSetParaDetail : FormDialogBase
     {
@@ -260,7 +267,20 @@ namespace AlviVik
             ListView lv = AddList(EN ? "Parameter" : "参数", EN ? "Old value" : "原值", EN ? "New value" : "新值");
             foreach (SET_PARA_DETAIL detail in clsMainControl.setParaDetailList)
                 lv.Items.Add(new ListViewItem(new string[] { detail.sName, detail.sOldValue, detail.sNewValue }));
-            AddButton("关闭", "Close", (s, e) => Close());
+            AddButton("取消", "Cancel", (s, e) => Close());
+            AddButton("确定", "OK", btnOK_Click);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            clsMainControl.SetPara();
+            bool bSuccess = clsMainControl.WaitReadParaResult() && clsMainControl.setParaList.All(item =>
+            {
+                PARA_INFO info = clsMainControl.DataBuffer[item[0] << 24 | item[1] << 16 | item[2] << 8 | item[3]];
+                return info.readByts != null && info.readByts.SequenceEqual(item.Skip(4));
+            });
+            MessageBox.Show(clsMainControl.GetLang(bSuccess ? LANG_NAME.Main_Msg_SetSuccess : LANG_NAME.Main_Msg_SetFailure));
+            Close();
         }
     }
 }

@@ -81,13 +81,15 @@ namespace AlviVik
         }
 
         /// <summary>
-        /// 功率曲线：每 30ms 取一次当前功率，画最近 iMaxTime 毫秒（纵轴 fMinValue..fMaxValue）
+        /// 功率曲线（功率计读数）：每 30ms 记一点，画最近 iMaxTime 毫秒的中心光（红）与环光（蓝），纵轴 fMinValue..fMaxValue；
+        /// 并刷新光切换测试的状态、计数、报警与测试记录
         /// </summary>
         private void tmrDrawCruve_Tick(object sender, EventArgs e)
         {
             struct_PowerInfo info = new struct_PowerInfo();
             info.time = DateTime.Now;
-            info.iPower = (int)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.CurrentLaserPowerPower);
+            info.iCenterPower = iRecCenterPower;
+            info.iRingPower = iRecRingPower;
             powerList.Add(info);
             powerList.RemoveAll(p => (info.time - p.time).TotalMilliseconds > iMaxTime);
 
@@ -100,20 +102,35 @@ namespace AlviVik
                 g.DrawRectangle(Pens.Gray, ilocationLeft, ilocationUp, w, h);
                 g.DrawString(fMaxValue.ToString(), Font, Brushes.Black, 0, 0);
                 g.DrawString(fMinValue.ToString(), Font, Brushes.Black, 0, bmpHeight - ilocationDown);
-                List<PointF> points = new List<PointF>();
-                foreach (struct_PowerInfo p in powerList)
+                foreach (Pen pen in new[] { Pens.Red, Pens.Blue })
                 {
-                    float x = ilocationLeft + w - ilineXLocationRight - (float)(info.time - p.time).TotalMilliseconds * w / iMaxTime;
-                    float y = ilocationUp + ilineYLocationUp + h - (Math.Min(Math.Max(p.iPower, fMinValue), fMaxValue) - fMinValue) * h / (fMaxValue - fMinValue);
-                    points.Add(new PointF(x, y));
+                    List<PointF> points = new List<PointF>();
+                    foreach (struct_PowerInfo p in powerList)
+                    {
+                        int power = pen == Pens.Red ? p.iCenterPower : p.iRingPower;
+                        float x = ilocationLeft + w - ilineXLocationRight - (float)(info.time - p.time).TotalMilliseconds * w / iMaxTime;
+                        float y = ilocationUp + ilineYLocationUp + h - (Math.Min(Math.Max(power, fMinValue), fMaxValue) - fMinValue) * h / (fMaxValue - fMinValue);
+                        points.Add(new PointF(x, y));
+                    }
+                    if (points.Count > 1)
+                        g.DrawLines(pen, points.ToArray());
                 }
-                if (points.Count > 1)
-                    g.DrawLines(Pens.Red, points.ToArray());
             }
             Image old = m_pic_tempCruve.Image;
             m_pic_tempCruve.Image = bmp;
             if (old != null)
                 old.Dispose();
+
+            int ch = iBeamSwitchTestChannel;
+            tbBeamSwitchTest_CurrentState.Text = beamSwitchTestState.ToString();
+            tbBeamSwitchTest_TimeCount.Text = tsBeamSwitchTestTime.ToString(@"hh\:mm\:ss");
+            tbBeamSwitchTest_EmissionPara.Text = ch == 0 ? "" : ch + ": " + iBeamSwitchTestChannelPara[ch - 1, 0] + "W";
+            tbBeamSwitchTest_EmissionCount.Text = iBeamSwitchTestEmissionCount.ToString();
+            tbBeamSwitchTest_ChangeChannalCount.Text = iBeamSwitchTestChangeCount.ToString();
+            tbBeamSwitchTest_Alarm.Text = sBeamSwitchTestAlarmInfo;
+            lock (logList)
+                while (tbLog.Items.Count < logList.Count)
+                    tbLog.Items.Add(logList[tbLog.Items.Count]);
         }
         #endregion
 
@@ -123,24 +140,13 @@ namespace AlviVik
         /// </summary>
         private void ReadModuleState(bool bShowMsg)
         {
-            clsMainControl.bReadParaResultSuccess = true;
             List<byte[]> readParaList = new List<byte[]>();
             readParaList.Add(clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.SlaveControlOnline32L));
             readParaList.Add(clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.SlaveControlOnline32H));
-            clsMainControl.InitReadParaList(readParaList);
-            clsMainControl.ReadPara();
-            for (int i = 0; i < clsMainControl.iManualReadParaTimeOut / 100 + 2; i++)
-            {
-                Application.DoEvents();
-                if (clsMainControl.CheckReadParaResult())
-                {
-                    ShowModuleState();
-                    if (bShowMsg)
-                        MessageBox.Show(clsMainControl.GetLang(clsMainControl.bReadParaResultSuccess ? LANG_NAME.Main_Msg_ReadSuccess : LANG_NAME.Main_Msg_ReadFailure));
-                    return;
-                }
-                Thread.Sleep(100);
-            }
+            bool bSuccess = clsMainControl.ReadParaAndWait(readParaList);
+            ShowModuleState();
+            if (bShowMsg)
+                MessageBox.Show(clsMainControl.GetLang(bSuccess ? LANG_NAME.Main_Msg_ReadSuccess : LANG_NAME.Main_Msg_ReadFailure));
         }
 
         private void ShowModuleState()
@@ -155,6 +161,9 @@ namespace AlviVik
                     continue;
                 bool bOnline = (int)id < 32 ? Bit(online32L, (int)id) : Bit(online32H, (int)id - 32);
                 pb[0].BackColor = bOnline ? Color.LimeGreen : Color.Gray;
+                Control[] btn = tabCtrModuleState.Controls.Find("myBtnEnable" + name, true);
+                if (btn.Length > 0)
+                    ((myButtonCheck)btn[0]).Checked = bOnline;
             }
         }
 
@@ -164,10 +173,25 @@ namespace AlviVik
         }
 
         /// <summary>
-        /// 设定各光模块的使能：所用寄存器在第一版代码中没有命名，随模块状态页面一起做
+        /// 设定模块在线列表：光模块 1..20 的位取自使能按钮，其余位保持读到的值；确认后发出
         /// </summary>
         private void btnSetModuleState_Click(object sender, EventArgs e)
         {
+            uint online32L = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SlaveControlOnline32L);
+            for (int i = 1; i <= 20; i++)
+            {
+                bool bEnable = ((myButtonCheck)tabCtrModuleState.Controls.Find("myBtnEnableOpticalModule" + i, true)[0]).Checked;
+                online32L = bEnable ? online32L | 1u << i : online32L & ~(1u << i);
+            }
+            clsMainControl.bSetParaCondition = true;
+            clsMainControl.setParaList.Clear();
+            clsMainControl.SetParaValue("0x" + online32L.ToString("X8"), 0x3E, (int)MASTER_ID.SlaveControlOnline32L);
+            clsMainControl.InitSetParaDetailList();
+            if (clsMainControl.setParaDetailList.Count == 0)
+                MessageBox.Show(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_NoChange));
+            else
+                new FormSetParaDetail().ShowDialog();
+            ShowModuleState();
         }
 
         private void myBtnEnableOpticalModule_Click(object sender, EventArgs e)
@@ -183,6 +207,8 @@ namespace AlviVik
         {
             while (Container.Controls.Count > 0)
                 Container.Controls[0].Dispose();
+            clsMainControl.iModuleParaAddress = (int)id;    //查询线程读取本模块的参数
+            clsMainControl.bUpdateReadStateList = true;
             Control page;
             if (id == MODULE_ID.MasterControl)
                 page = new CtrMasterControl();
@@ -262,40 +288,220 @@ namespace AlviVik
         #endregion
 
         #region 光切换测试
+        private int[,] iBeamSwitchTestChannelPara = new int[4, 5];  //各通道：设定功率[W]、出光时间、等待时间[ms]、循环次数、完成等待[ms]；未选中为 0
+        private int iBeamSwitchTestRound = 0;                       //已完成的测试次数（选中通道各轮一遍为一次）
+        private DateTime dtBeamSwitchTestStart = DateTime.Now;
+        private TimeSpan tsBeamSwitchTestTime = TimeSpan.Zero;      //测试时间
+
         /// <summary>
-        /// 光切换测试参数（测试次数、关断超时、功率下限、内部使能）：随光切换测试一起做，目前为零值
+        /// 光切换测试参数取自设置：测试次数、等待关断超时、功率过小判定值、是否用内部使能切光
         /// </summary>
         private void ReadBeamSwitchTestPara()
         {
-            strBeamSwitchTestPara = new Struct_BeamSwitchTestPara();
+            strBeamSwitchTestPara.iTestCount = Properties.Settings.Default.BeamSwitchTestCount;
+            strBeamSwitchTestPara.iTestTimeOut = Properties.Settings.Default.BeamSwitchTestTimeOut;
+            strBeamSwitchTestPara.iPowerMinValue = Properties.Settings.Default.BeamSwitchTestPowerMinValue;
+            strBeamSwitchTestPara.bUseInternalEnableISR = Properties.Settings.Default.BeamSwitchTestUseInternalEnable;
         }
 
         /// <summary>
-        /// 光切换测试线程：随光切换测试一起做
+        /// 光切换测试线程：每 10ms 取功率计读数，测试中按步骤走；停止时关光
         /// </summary>
         private void StartBeamSwitchTestThread()
         {
+            Thread thread = new Thread(() =>
+            {
+                while (true)
+                {
+                    iRecCenterPower = clsMainControl.iPowerMeterCenterPower;
+                    iRecRingPower = clsMainControl.iPowerMeterRingPower;
+                    if (beamSwitchTestState == BeamSwtichTestState.StateRunning)
+                        BeamSwitchTestStep();
+                    else if (beamSwitchTestState == BeamSwtichTestState.StateStop)
+                    {
+                        BeamSwitchTestMsg(strBeamSwitchTestPara.bUseInternalEnableISR ? SHORT_MSG_TYPE.EMOFF : SHORT_MSG_TYPE.DLE);
+                        iBeamSwitchChannel = 0;
+                        AddBeamSwitchTestLog("Stop " + string.Join("/", iBeamSwitchTestCount1, iBeamSwitchTestCount2, iBeamSwitchTestCount3, iBeamSwitchTestCount4));
+                        beamSwitchTestState = BeamSwtichTestState.StateIdle;
+                    }
+                    Thread.Sleep(10);
+                }
+            });
+            thread.IsBackground = true;
+            thread.Start();
         }
 
+        /// <summary>
+        /// 步骤：0 选下一通道并设功率 → 1 出光 → 2 出光时间到，取功率、关光 → 3 等功率计读到关断（超时报警）
+        /// → 4 等待时间到，计一次循环 → 循环次数未满回 1，满则 5 完成等待后回 0。内部使能用出光/关光指令，否则开/关外部控制
+        /// </summary>
+        private void BeamSwitchTestStep()
+        {
+            int ch = iBeamSwitchTestChannel;
+            double ms = (DateTime.Now - dtBeamSwitchTestWait).TotalMilliseconds;
+            int power = iRecCenterPower + iRecRingPower;
+            tsBeamSwitchTestTime = DateTime.Now - dtBeamSwitchTestStart;
+            switch (iBeamSwitchTestStep)
+            {
+                case 0:
+                    do ch++; while (ch <= 4 && iBeamSwitchTestChannelPara[ch - 1, 3] <= 0);
+                    if (ch > 4)
+                    {
+                        iBeamSwitchTestChannel = 0;
+                        if (++iBeamSwitchTestRound >= strBeamSwitchTestPara.iTestCount)
+                            beamSwitchTestState = BeamSwtichTestState.StateStop;
+                        return;
+                    }
+                    iBeamSwitchTestChannel = ch;
+                    iBeamSwitchTestEmissionCount = 0;
+                    iBeamSwitchTestChangeCount = 0;
+                    //设定功率百分比，频率与脉宽保持激光器当前值
+                    if (!BeamSwitchTestMsg(SHORT_MSG_TYPE.RPRR) || !BeamSwitchTestMsg(SHORT_MSG_TYPE.RPW))
+                        return;
+                    clsMainControl.SendShortMsgPara.iRate = clsMainControl.RecShortMsgPara.iRate;
+                    clsMainControl.SendShortMsgPara.fPulseWidth = clsMainControl.RecShortMsgPara.fPulseWidth;
+                    clsMainControl.SendShortMsgPara.fCurrent = (float)iBeamSwitchTestChannelPara[ch - 1, 0] * 100 / clsMainControl.iMaxPower;
+                    if (BeamSwitchTestMsg(SHORT_MSG_TYPE.SQCW))
+                        iBeamSwitchTestStep = 1;
+                    break;
+                case 1:
+                    if (!BeamSwitchTestMsg(strBeamSwitchTestPara.bUseInternalEnableISR ? SHORT_MSG_TYPE.EMON : SHORT_MSG_TYPE.ELE))
+                        return;
+                    iBeamSwitchChannel = ch;
+                    iBeamSwitchTestEmissionCount++;
+                    dtBeamSwitchTestWait = DateTime.Now;
+                    iBeamSwitchTestStep = 2;
+                    break;
+                case 2:
+                    if (ms < iBeamSwitchTestChannelPara[ch - 1, 1])
+                        return;
+                    iBeamSwtichTestSetCenterPower = iRecCenterPower;
+                    iBeamSwitchTestSetRingPower = iRecRingPower;
+                    if (!BeamSwitchTestMsg(strBeamSwitchTestPara.bUseInternalEnableISR ? SHORT_MSG_TYPE.EMOFF : SHORT_MSG_TYPE.DLE))
+                        return;
+                    iBeamSwitchChannel = 0;
+                    if (power < strBeamSwitchTestPara.iPowerMinValue)
+                    {
+                        BeamSwitchTestAlarm("Power " + iRecCenterPower + "W+" + iRecRingPower + "W < " + strBeamSwitchTestPara.iPowerMinValue + "W");
+                        return;
+                    }
+                    dtBeamSwitchTestWait = DateTime.Now;
+                    iBeamSwitchTestStep = 3;
+                    break;
+                case 3:
+                    if (power < strBeamSwitchTestPara.iPowerMinValue)
+                    {
+                        iBeamSwitchTestChangeCount++;
+                        AddBeamSwitchTestLog("CH" + ch + " #" + iBeamSwitchTestEmissionCount + " " + iBeamSwtichTestSetCenterPower + "W/" + iBeamSwitchTestSetRingPower + "W off " + (int)ms + "ms");
+                        dtBeamSwitchTestWait = DateTime.Now;
+                        iBeamSwitchTestStep = 4;
+                    }
+                    else if (ms > strBeamSwitchTestPara.iTestTimeOut)
+                        BeamSwitchTestAlarm("Off timeout " + power + "W");
+                    break;
+                case 4:
+                    if (ms < iBeamSwitchTestChannelPara[ch - 1, 2])
+                        return;
+                    if (ch == 1) iBeamSwitchTestCount1++;
+                    if (ch == 2) iBeamSwitchTestCount2++;
+                    if (ch == 3) iBeamSwitchTestCount3++;
+                    if (ch == 4) iBeamSwitchTestCount4++;
+                    dtBeamSwitchTestWait = DateTime.Now;
+                    iBeamSwitchTestStep = iBeamSwitchTestEmissionCount < iBeamSwitchTestChannelPara[ch - 1, 3] ? 1 : 5;
+                    break;
+                case 5:
+                    if (ms >= iBeamSwitchTestChannelPara[ch - 1, 4])
+                        iBeamSwitchTestStep = 0;
+                    break;
+            }
+        }
+
+        //测试线程发短指令并等应答（不弹窗）；失败记报警并停止
+        private bool BeamSwitchTestMsg(SHORT_MSG_TYPE type)
+        {
+            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
+            clsMainControl.ShortMsgType = type;
+            clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(type));
+            for (int i = 0; i < clsMainControl.iManualReadParaTimeOut / 10 && clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Wait; i++)
+                Thread.Sleep(10);
+            if (clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success)
+                return true;
+            BeamSwitchTestAlarm(type + " " + clsMainControl.GetLang(clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Wait ? LANG_NAME.Main_Msg_CommTimeout : LANG_NAME.Main_Msg_SetFailure));
+            return false;
+        }
+
+        private void BeamSwitchTestAlarm(string info)
+        {
+            sBeamSwitchTestAlarmInfo = "CH" + iBeamSwitchTestChannel + " " + info;
+            AddBeamSwitchTestLog(sBeamSwitchTestAlarmInfo);
+            beamSwitchTestState = BeamSwtichTestState.StateStop;
+        }
+
+        private void AddBeamSwitchTestLog(string text)
+        {
+            lock (logList)
+                logList.Add(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff ") + text);
+        }
+
+        /// <summary>
+        /// 开始：读选中通道的参数（设定功率、出光时间、等待时间、循环次数、完成等待），清零计数与记录
+        /// </summary>
         private void btnBeamSwitchTest_Start_Click(object sender, EventArgs e)
         {
+            if (beamSwitchTestState != BeamSwtichTestState.StateIdle)
+                return;
+            CheckBox[] cbx = { cbxBeamSwitchTest_Channel1, cbxBeamSwitchTest_Channel2, cbxBeamSwitchTest_Channel3, cbxBeamSwitchTest_Channel4 };
+            TextBox[,] tb = {
+                { tbBeamSwitchTest_SetPower1, tbBeamSwitchTest_EmissionTime1, tbBeamSwitchTest_WaitTime1, tbBeamSwitchTest_CircleCount1, tbBeamSwitchTest_CompleteWaitTime1 },
+                { tbBeamSwitchTest_SetPower2, tbBeamSwitchTest_EmissionTime2, tbBeamSwitchTest_WaitTime2, tbBeamSwitchTest_CircleCount2, tbBeamSwitchTest_CompleteWaitTime2 },
+                { tbBeamSwitchTest_SetPower3, tbBeamSwitchTest_EmissionTime3, tbBeamSwitchTest_WaitTime3, tbBeamSwitchTest_CircleCount3, tbBeamSwitchTest_CompleteWaitTime3 },
+                { tbBeamSwitchTest_SetPower4, tbBeamSwitchTest_EmissionTime4, tbBeamSwitchTest_WaitTime4, tbBeamSwitchTest_CircleCount4, tbBeamSwitchTest_CompleteWaitTime4 } };
+            int[,] para = new int[4, 5];
+            try
+            {
+                for (int i = 0; i < 4; i++)
+                    for (int j = 0; j < 5 && cbx[i].Checked; j++)
+                        para[i, j] = Convert.ToInt32(tb[i, j].Text);
+            }
+            catch
+            {
+                MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Main_Msg_ParaInvalid));
+                return;
+            }
+            if (para[0, 3] <= 0 && para[1, 3] <= 0 && para[2, 3] <= 0 && para[3, 3] <= 0)
+            {
+                MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Main_Msg_ParaInvalid));
+                return;
+            }
+            iBeamSwitchTestChannelPara = para;
+            iBeamSwitchTestCount1 = iBeamSwitchTestCount2 = iBeamSwitchTestCount3 = iBeamSwitchTestCount4 = 0;
+            iBeamSwitchTestEmissionCount = iBeamSwitchTestChangeCount = iBeamSwitchTestRound = iBeamSwitchTestChannel = iBeamSwitchTestStep = 0;
+            sBeamSwitchTestAlarmInfo = "";
+            lock (logList)
+            {
+                logList.Clear();
+                tbLog.Items.Clear();
+            }
+            dtBeamSwitchTestStart = DateTime.Now;
+            AddBeamSwitchTestLog("Start " + strBeamSwitchTestPara.iTestCount + "x, min " + strBeamSwitchTestPara.iPowerMinValue + "W");
             beamSwitchTestState = BeamSwtichTestState.StateRunning;
-            tbBeamSwitchTest_CurrentState.Text = beamSwitchTestState.ToString();
         }
 
         private void btnBeamSwitchTest_Stop_Click(object sender, EventArgs e)
         {
-            beamSwitchTestState = BeamSwtichTestState.StateIdle;
-            tbBeamSwitchTest_CurrentState.Text = beamSwitchTestState.ToString();
+            if (beamSwitchTestState == BeamSwtichTestState.StateRunning)
+                beamSwitchTestState = BeamSwtichTestState.StateStop;
         }
 
-        //保存测试记录
+        //保存测试记录：Log_LCM800\BeamSwitchTest_时间.txt
         private void btnBeamSwitchTest_Save_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Filter = "*.txt|*.txt";
-            if (dlg.ShowDialog() == DialogResult.OK)
-                File.WriteAllLines(dlg.FileName, logList.Concat(tbLog.Items.Cast<object>().Select(o => o.ToString())));
+            string dir = Path.Combine(Application.StartupPath, "Log_LCM800");
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "BeamSwitchTest_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt");
+            lock (logList)
+                File.WriteAllLines(file, logList);
+            MessageBox.Show(file);
         }
         #endregion
     }

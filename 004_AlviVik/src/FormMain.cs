@@ -286,6 +286,7 @@ namespace AlviVik
             // The curve timer and the beam switch test thread start only when test functions are
             // enabled. The test parameters are read before the thread starts so that it begins
             // with them.
+            tabItemTest.Visible = clsMainControl.bShowTestFun;
             if (clsMainControl.bShowTestFun)
             {
                 tmrDrawCruve.Enabled = true;

@@ -7,6 +7,7 @@ namespace AlviVik
     {
         public const int CMD_READ_PARA = 0x31;          //读参数指令
         public const int CMD_READ_PROGRAM_LIST = 117;   //读程序列表指令
+        public const int CMD_SET_PARA = 0x32;           //设定参数指令
     }
 
     /// <summary>

@@ -21,6 +21,8 @@ namespace AlviVik
         public static bool bUpdateReadStateList = false;
         public static AUTO_READ_TYPE autoReadType = AUTO_READ_TYPE.Type_Main;
         public static int iMaxPower = 3000;                 //激光器额定功率[W]
+        public static MODE mode = MODE.Monitor_Mode;        //运行模式（模式选择）
+        public static int iModuleParaAddress = (int)MODULE_ID.MasterControl;   //模块参数页当前显示的模块
         public static int iManualReadParaTimeOut = 3000;    //手动读参数超时[ms]
         public static LANGUAGE language = LANGUAGE.CH;
         public static LASER_TYPE laserType = LASER_TYPE.Unknow;
@@ -147,6 +149,7 @@ namespace AlviVik
         public static void ReadConfigPara()
         {
             language = Properties.Settings.Default.DefaultLanguage == "en" ? LANGUAGE.EN : LANGUAGE.CH;
+            bShowTestFun = Properties.Settings.Default.ShowTestFun;
         }
 
         public static void InitLanguageList()
@@ -236,9 +239,39 @@ namespace AlviVik
             return language == LANGUAGE.EN ? text[1] : text[0];
         }
 
-        //功率计：当前功率（0x0600A6）已在查询线程的常量列表中读取，功率曲线由界面定时器绘制
+        public static int iPowerMeterCenterPower = 0;   //功率计读数：中心光功率[W]
+        public static int iPowerMeterRingPower = 0;     //功率计读数：环光功率[W]
+
+        /// <summary>
+        /// 功率计（UDP，地址端口取自设置）：每 100ms 发 "READ"，应答 "中心光,环光"[W]；无应答时读数为 0
+        /// </summary>
         public static void StartReadPowerMeterData()
         {
+            Thread thread = new Thread(() =>
+            {
+                UdpClient meter = new UdpClient();
+                meter.Client.ReceiveTimeout = 500;
+                meter.Connect(Properties.Settings.Default.PowerMeterIP, Properties.Settings.Default.PowerMeterPort);
+                System.Net.IPEndPoint remote = null;
+                while (true)
+                {
+                    try
+                    {
+                        meter.Send(Encoding.ASCII.GetBytes("READ\r"), 5);
+                        string[] f = Encoding.ASCII.GetString(meter.Receive(ref remote)).Trim().Split(',');
+                        iPowerMeterCenterPower = (int)float.Parse(f[0], CultureInfo.InvariantCulture);
+                        iPowerMeterRingPower = (int)float.Parse(f[1], CultureInfo.InvariantCulture);
+                    }
+                    catch (Exception)
+                    {
+                        iPowerMeterCenterPower = 0;
+                        iPowerMeterRingPower = 0;
+                    }
+                    Thread.Sleep(100);
+                }
+            });
+            thread.IsBackground = true;
+            thread.Start();
         }
 
         /// <summary>
@@ -290,6 +323,27 @@ namespace AlviVik
                 case AUTO_READ_TYPE.Type_DataAnalysis:
                     list.AddRange(autoReadAnalysisParaList);
                     break;
+                case AUTO_READ_TYPE.Type_ModulePara:    //主控页面手动读写，只查询线性修正点数
+                    if (iModuleParaAddress == (int)MODULE_ID.MasterControl)
+                        list.AddRange(new[] { POWER_LINEAR_CORRECTION.POINT_NUMBER, POWER_LINEAR_CORRECTION.POINT_NUMBER_QCW }.Select(p => GetSingleReadBuffer(0x3E, p)));
+                    else
+                        list.AddRange(GetModuleReadList(p => p.iAddress == iModuleParaAddress));
+                    break;
+                case AUTO_READ_TYPE.Type_XP1Status:
+                    list.AddRange(GetModuleReadList(p => p.iAddress == 0x3E));
+                    break;
+                case AUTO_READ_TYPE.Type_Alarm:
+                    list.AddRange(GetModuleReadList(p => p.iAddress == 0x3E && (p.iParaCode >> 16) == 7));
+                    break;
+                case AUTO_READ_TYPE.Type_BeamSwitchControl:
+                    list.AddRange(GetModuleReadList(p => p.iAddress == (int)MODULE_ID.BeamSwitchControl));
+                    break;
+                case AUTO_READ_TYPE.Type_RingSpot:
+                    list.AddRange(GetModuleReadList(p => p.iAddress == (int)MODULE_ID.RingSpotControl));
+                    break;
+                case AUTO_READ_TYPE.Type_FieldBus:
+                    list.AddRange(GetModuleReadList(p => p.iAddress >= (int)MODULE_ID.FieldBus1 && p.iAddress <= (int)MODULE_ID.FieldBus4));
+                    break;
             }
             autoReadStateList = list;
             bUpdateReadStateList = false;
@@ -309,6 +363,8 @@ namespace AlviVik
                 byte[] data = list.SelectMany(b => b).ToArray();
                 string comm = GetSendComm((UInt16)GetCommAddress(MSG_TYPE.STATE), clsConst.CMD_READ_PARA, data, data.Length);
                 SendDataByClient(Encoding.UTF7.GetBytes(comm));
+                if (autoReadType == AUTO_READ_TYPE.Type_Program)    //程序管理页：程序列表
+                    SendDataByClient(Encoding.UTF7.GetBytes(GetSendComm((UInt16)GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_READ_PROGRAM_LIST, null, 0)));
                 Thread.Sleep(500);
             }
         }
@@ -513,7 +569,7 @@ namespace AlviVik
             }
             if (b.Length < 6 || b.Length != 6 + (b[3] << 8 | b[4]) || (b.Take(b.Length - 1).Sum(x => x) & 0xFF) != b[b.Length - 1])
                 return;
-            if (b[2] == clsConst.CMD_READ_PARA)
+            if (b[2] == clsConst.CMD_READ_PARA || b[2] == clsConst.CMD_SET_PARA)  //设定的应答同读取：参数键 + 设定后的值
             {
                 DateTime now = DateTime.Now;
                 for (int i = 5; i + 8 <= b.Length - 1; i += 8)
@@ -596,6 +652,47 @@ namespace AlviVik
             byte[] data = readParaList.SelectMany(b => b).ToArray();
             string comm = GetSendComm((UInt16)GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_READ_PARA, data, data.Length);
             SendDataByClient(Encoding.UTF7.GetBytes(comm));
+        }
+
+        /// <summary>
+        /// 发出 setParaList 中各项的设定（指令 0x32）；等待应答同读取（WaitReadParaResult）
+        /// </summary>
+        public static void SetPara()
+        {
+            readParaList = setParaList.Select(item => item.Take(4).ToArray()).ToList();
+            dtReadPara = DateTime.Now;
+            byte[] data = setParaList.SelectMany(b => b).ToArray();
+            SendDataByClient(Encoding.UTF7.GetBytes(GetSendComm((UInt16)GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_SET_PARA, data, data.Length)));
+        }
+
+        /// <summary>
+        /// 等待 readParaList 的应答（界面照常刷新），返回是否全部应答
+        /// </summary>
+        public static bool WaitReadParaResult()
+        {
+            bReadParaResultSuccess = true;
+            while (!CheckReadParaResult())
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return bReadParaResultSuccess;
+        }
+
+        public static bool ReadParaAndWait(List<byte[]> list)
+        {
+            InitReadParaList(list);
+            ReadPara();
+            return WaitReadParaResult();
+        }
+
+        /// <summary>
+        /// 参数字典中满足条件的各项的读取请求
+        /// </summary>
+        public static List<byte[]> GetModuleReadList(Func<PARA_INFO, bool> match)
+        {
+            lock (DataBuffer)
+                return DataBuffer.Values.Where(match).Select(p => GetSingleReadBuffer(p.iAddress, p.iParaCode)).ToList();
         }
 
         /// <summary>

@@ -4,7 +4,8 @@
 // loopback address, TCP for CS800/CS900 and UDP for CS801/CS901, and answers each line (CR ends it):
 //   frames ':' AAAA CC LLLL data SS (hex digits; SS the low byte of the sum of the bytes before):
 //     0x31 read: per 4-byte key [type, address, index, register] the key and its 4 value bytes
-//          (type 06 a float, else an integer);  117: per program of the table (Pn = its order
+//          (type 06 a float, else an integer);  0x32 set: per 8 bytes (key, value) stores the value and
+//          answers as a read does;  117: per program of the table (Pn = its order
 //          count) 2 bytes id and 2 bytes order count;
 //   short messages (the name, then numbers): a read (RCS, RPRR, RPW, RUT, RDT, RPN) answers
 //     "NAME: value"; a set (SQCW %,Hz,ms; SUT; SDT; SPN) stores and answers "NAME"; a command sets
@@ -188,6 +189,15 @@ namespace LaserStandIn
                     uint raw = d[i] == 6 ? BitConverter.ToUInt32(BitConverter.GetBytes((float)v), 0) : (uint)(long)v;
                     r.AddRange(d.Skip(i).Take(4));
                     r.AddRange(new[] { (byte)(raw >> 24), (byte)(raw >> 16), (byte)(raw >> 8), (byte)raw });
+                }
+            }
+            else if (b[2] == 0x32)
+            {
+                for (int i = 0; i + 8 <= d.Length; i += 8)
+                {
+                    uint raw = (uint)(d[i + 4] << 24 | d[i + 5] << 16 | d[i + 6] << 8 | d[i + 7]);
+                    Values[BitConverter.ToString(d, i, 4).Replace("-", "")] = d[i] == 6 ? BitConverter.ToSingle(BitConverter.GetBytes(raw), 0) : d[i] == 0 ? (int)raw : (double)raw;
+                    r.AddRange(d.Skip(i).Take(8));
                 }
             }
             else if (b[2] == 117)

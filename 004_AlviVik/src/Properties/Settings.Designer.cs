@@ -42,5 +42,36 @@ namespace AlviVik.Properties
         {
             get { return ((int)(this["SearchPort"])); }
         }
+
+        //显示测试功能（调试测试页：光切换测试）
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ShowTestFun { get { return ((bool)(this["ShowTestFun"])); } }
+
+        //功率计（UDP）地址与端口
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.2")]
+        public string PowerMeterIP { get { return ((string)(this["PowerMeterIP"])); } }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("10004")]
+        public int PowerMeterPort { get { return ((int)(this["PowerMeterPort"])); } }
+
+        //光切换测试：测试次数（各选中通道轮流一遍为一次）、等待关断超时[ms]、功率过小判定值[W]、是否用内部使能切光
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int BeamSwitchTestCount { get { return ((int)(this["BeamSwitchTestCount"])); } }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1000")]
+        public int BeamSwitchTestTimeOut { get { return ((int)(this["BeamSwitchTestTimeOut"])); } }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("100")]
+        public int BeamSwitchTestPowerMinValue { get { return ((int)(this["BeamSwitchTestPowerMinValue"])); } }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool BeamSwitchTestUseInternalEnable { get { return ((bool)(this["BeamSwitchTestUseInternalEnable"])); } }
     }
 }
