@@ -6,8 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using VelvoRia;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+using static TestSupport.FormDriver;
 
 namespace LauncherTests
 {
@@ -20,45 +19,6 @@ namespace LauncherTests
             clsMainControl.InitSoftList();
             clsMainControl.InitMsg();
             clsMainControl.StartUdpRec();
-        }
-
-        /// <summary>Calls a form's method; an event handler gets (null, EventArgs.Empty).</summary>
-        private static object Call(object target, string method)
-        {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return m.Invoke(target, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        /// <summary>
-        /// Runs a handler that opens a modal dialog or message box, closes it once it shows and
-        /// returns it, with the message box's text.
-        /// </summary>
-        private static (Form form, string text) Modal(Action action)
-        {
-            Form shown = null;
-            string text = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    timer.Stop();
-                    shown = f;
-                    text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
-                    f.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return (shown, text);
         }
 
         private static LaserStandIn.LaserStandIn StartLasers(int count)

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CymeBex;
 using DorveBex;
 using GalmeBex;
 using Xunit;
+using static TestSupport.FormDriver;
 
 namespace Lcm4200Tests
 {
@@ -32,11 +32,6 @@ namespace Lcm4200Tests
             clsMainControl.BitParamList = clsMainControl.LoadBitParam(xml);
             clsMainControl.InitParamDictionary();
             clsMainControl.InitBitParamDictionary();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BravoTec;
@@ -11,8 +10,7 @@ using DorveBex;
 using GalmeBex;
 using LaserStandIn;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+using static TestSupport.FormDriver;
 
 namespace Lcm4200Tests
 {
@@ -48,46 +46,6 @@ namespace Lcm4200Tests
             for (int i = 0; i < 60 && !done(); i++) Thread.Sleep(50);
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Call(object target, string method, object sender = null)
-        {
-            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(target, new object[] { sender, EventArgs.Empty });
-        }
-
-        private static readonly HashSet<Form> handled = new HashSet<Form>();
-
-        /// <summary>Runs action; each modal dialog it opens in turn is handed to the next step (if any), then closed. Returns their texts.</summary>
-        private static List<(Form form, string text)> Dialogs(Action action, params Action<Form>[] steps)
-        {
-            var shown = new List<(Form, string)>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && !handled.Contains(x));
-                if (f == null) return;
-                timer.Stop();
-                handled.Add(f);
-                shown.Add((f, f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string ?? f.Text));
-                if (shown.Count <= steps.Length) steps[shown.Count - 1]?.Invoke(f);
-                f.Close();
-                timer.Start();
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return shown;
-        }
-
-        private static (Form form, string text) Modal(Action action, Action<Form> onShown = null)
-        {
-            return Dialogs(action, onShown).FirstOrDefault();
-        }
-
         private static string Msg(TITLE_NAME t)
         {
             return clsMainControl.GetTitleName(t);
@@ -121,6 +79,7 @@ namespace Lcm4200Tests
                 Modal(() => Call(f, "btnOK_Click"));
                 rows = Field<ListView>(f, "lvDetail").Items.Cast<ListViewItem>()
                     .Select(i => new[] { i.SubItems[1].Text, i.SubItems[3].Text, i.SubItems[4].Text, i.SubItems[5].Text }).ToList();
+                f.Close();
             });
             return rows;
         }
@@ -172,7 +131,7 @@ namespace Lcm4200Tests
             // A SN not 9 long asks first; No queues nothing.
             Field<TextBox>(page, "tbLaserSN").Text = "12345";
             clsMainControl.setParaList.Clear();
-            var asked = Modal(() => Call(page, "btnSet_Click"), f => f.DialogResult = DialogResult.No);
+            var asked = Modal(() => Call(page, "btnSet_Click"), f => { f.DialogResult = DialogResult.No; f.Close(); });
             Assert.Contains("9", asked.text);
             Assert.Empty(clsMainControl.setParaList);
         }
@@ -190,7 +149,7 @@ namespace Lcm4200Tests
             foreach (var t in tabs)
             {
                 Assert.Equal(Msg(TITLE_NAME.MasterModule_Msg_ReadSuccess), Modal(() => Call(page, t.read)).text);
-                object box = page.GetType().GetField(t.box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                object box = Field<object>(page, t.box);
                 if (box is TextBox tb) tb.Text = t.text;
                 else Call(page, "myBtn_Click", box);
                 List<string[]> rows = SetAndConfirm(page, t.set);
@@ -294,12 +253,13 @@ namespace Lcm4200Tests
             Assert.Equal(0u, Laser.Values[Lcm4200Laser.AlarmWord]);
         }
 
-        /// <summary>Types the file name into the open/save dialog and presses its button.</summary>
+        /// <summary>Types the file name into the open/save dialog, presses its button and closes it.</summary>
         private static void ChooseFile(Form dialog, string file)
         {
-            object fd = dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fd)).Text = file;
-            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fd, new object[] { null, EventArgs.Empty });
+            object fd = Field<object>(dialog, "owner");
+            Field<ComboBox>(fd, "fileNameComboBox").Text = file;
+            Call(fd, "OnClickOpenSaveButton");
+            dialog.Close();
         }
 
         [Fact]

@@ -4,12 +4,12 @@ using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AlviVik;
 using LaserStandIn;
 using Xunit;
+using static TestSupport.FormDriver;
 
 namespace Lcm800Tests
 {
@@ -72,52 +72,9 @@ namespace Lcm800Tests
             Call(form, "tmr_ShowState_Tick");
         }
 
-        private static void Call(object target, string method)
-        {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            m.Invoke(target, new object[] { null, EventArgs.Empty });
-        }
+        private static string Text(string name) { return Field<Control>(form, name).Text; }
 
-        private static T Field<T>(string name)
-        {
-            return (T)typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static string Text(string name) { return Field<Control>(name).Text; }
-
-        private static void Type(string name, string text) { Field<Control>(name).Text = text; }
-
-        /// <summary>
-        /// Runs a handler; closes each modal dialog or message box it opens (a dialog that is no
-        /// message box is given to answer, if any) and returns the message boxes' texts.
-        /// </summary>
-        private static List<string> Modal(Action action, Action<Form> answer = null)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal || f.Tag != null) continue;
-                    f.Tag = "seen";
-                    string text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
-                    if (text != null) texts.Add(text);
-                    if (text == null && answer != null) answer(f);
-                    else f.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return texts;
-        }
-
-        private static void Click(Form f, string caption)
-        {
-            f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single(b => b.Text == caption).PerformClick();
-        }
+        private static void Type(string name, string text) { Field<Control>(form, name).Text = text; }
 
         [Theory]
         [InlineData("CS800")]
@@ -128,13 +85,13 @@ namespace Lcm800Tests
             Type("tbControlPowerPercent", "40");
             Type("tbControlFrequency", "2000");
             Type("tbControlPulseWidth", "0.2");
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnSetPara_Click")));
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnSetPara_Click")));
             Assert.Equal(new[] { 40, 2000, 0.2 }, new[] { laser.Get("003E0086"), laser.Get("063E00AA"), laser.Get("063E00AC") });
 
             Type("tbControlPowerPercent", "");
             Type("tbControlFrequency", "");
             Type("tbControlPulseWidth", "");
-            Assert.Empty(Modal(() => Call(form, "btnReadPara_Click")));
+            Assert.Empty(Messages(() => Call(form, "btnReadPara_Click")));
             Assert.Equal(new[] { "40", "1200", "2000", "0.2", "40.00" },
                 new[] { Text("tbControlPowerPercent"), Text("tbControlPowerValue"), Text("tbControlFrequency"), Text("tbControlPulseWidth"), Text("tbControlDutyCycle") });
         }
@@ -146,9 +103,9 @@ namespace Lcm800Tests
             Type("tbControlPowerPercent", "40");
             Type("tbControlFrequency", "20x0");
             Type("tbControlPulseWidth", "0.2");
-            Assert.Equal(new[] { "参数无效" }, Modal(() => Call(form, "btnSetPara_Click")));
+            Assert.Equal(new[] { "参数无效" }, Messages(() => Call(form, "btnSetPara_Click")));
             Type("tbSlowUpTime", "");
-            Assert.Equal(new[] { "参数无效" }, Modal(() => Call(form, "btnSetSlowTime_Click")));
+            Assert.Equal(new[] { "参数无效" }, Messages(() => Call(form, "btnSetSlowTime_Click")));
             Assert.Empty(laser.Heard);
         }
 
@@ -163,10 +120,10 @@ namespace Lcm800Tests
             {
                 foreach (bool on in new[] { true, false })
                 {
-                    Assert.Empty(Modal(() => Call(form, handler)));
+                    Assert.Empty(Messages(() => Call(form, handler)));
                     Assert.Equal(on, (((uint)laser.Get(Lcm800Laser.State1) >> bit) & 1) == 1);
                     Poll();
-                    Assert.Equal(on, Field<myButtonCheck>(button).Checked);
+                    Assert.Equal(on, Field<myButtonCheck>(form, button).Checked);
                 }
             }
         }
@@ -176,10 +133,10 @@ namespace Lcm800Tests
         {
             Connect("CS800");
             Poll();
-            Assert.Equal(Color.Red, Field<PictureBox>("pbAlarm").BackColor);
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnClearAlarm_Click")));
+            Assert.Equal(Color.Red, Field<PictureBox>(form, "pbAlarm").BackColor);
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnClearAlarm_Click")));
             Poll();
-            Assert.Equal(Color.Gray, Field<PictureBox>("pbAlarm").BackColor);
+            Assert.Equal(Color.Gray, Field<PictureBox>(form, "pbAlarm").BackColor);
         }
 
         [Fact]
@@ -188,11 +145,11 @@ namespace Lcm800Tests
             Lcm800Laser laser = Connect("CS800");
             Type("tbSlowUpTime", "1.5");
             Type("tbSlowDownTime", "2.5");
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnSetSlowTime_Click")));
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnSetSlowTime_Click")));
             Assert.Equal(new[] { 1.5, 2.5 }, new[] { laser.Get("UT"), laser.Get("DT") });
             Type("tbSlowUpTime", "");
             Type("tbSlowDownTime", "");
-            Assert.Empty(Modal(() => Call(form, "btnReadSlowTime_Click")));
+            Assert.Empty(Messages(() => Call(form, "btnReadSlowTime_Click")));
             Assert.Equal(new[] { "1.5", "2.5" }, new[] { Text("tbSlowUpTime"), Text("tbSlowDownTime") });
         }
 
@@ -200,19 +157,19 @@ namespace Lcm800Tests
         public void AProgramIsChosenFromTheListSetAndProgramModeClosed()
         {
             Lcm800Laser laser = Connect("CS800");
-            ComboBox cbx = Field<ComboBox>("cbxProgramID");
+            ComboBox cbx = Field<ComboBox>(form, "cbxProgramID");
             cbx.Items.Clear();
-            Assert.Equal(new[] { "未选择程序" }, Modal(() => Call(form, "btnSetProgramID_Click")));
+            Assert.Equal(new[] { "未选择程序" }, Messages(() => Call(form, "btnSetProgramID_Click")));
 
-            Assert.Empty(Modal(() => Call(form, "btnReadProgramID_Click")));
+            Assert.Empty(Messages(() => Call(form, "btnReadProgramID_Click")));
             Assert.Equal(new[] { "1", "2", "5" }, cbx.Items.Cast<string>());   // program 3 has no orders
             cbx.SelectedItem = "5";
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnSetProgramID_Click")));
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnSetProgramID_Click")));
             Poll();
             Assert.Equal(5, laser.Get("PN"));
-            Assert.Equal(Color.LimeGreen, Field<PictureBox>("pbStateProgramMode").BackColor);
+            Assert.Equal(Color.LimeGreen, Field<PictureBox>(form, "pbStateProgramMode").BackColor);
 
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnCloseProgramMode_Click")));
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnCloseProgramMode_Click")));
             Assert.Equal(0, laser.Get("PN"));
             Assert.Empty(cbx.Items);
         }
@@ -221,16 +178,16 @@ namespace Lcm800Tests
         public void EmissionGoesOnOnlyAfterConfirmationAndGoesOff()
         {
             Lcm800Laser laser = Connect("CS800");
-            Modal(() => Call(form, "btnEmissionOn_Click"), f => Click(f, "取消"));
+            Messages(() => Call(form, "btnEmissionOn_Click"), f => Click(f, "取消"));
             Assert.Empty(laser.Heard);
 
-            Assert.Empty(Modal(() => Call(form, "btnEmissionOn_Click"), f => Click(f, "确定")));
+            Assert.Empty(Messages(() => Call(form, "btnEmissionOn_Click"), f => Click(f, "确定")));
             Poll();
-            Assert.Equal(Color.Orange, Field<PictureBox>("pbEmissionOn").BackColor);
+            Assert.Equal(Color.Orange, Field<PictureBox>(form, "pbEmissionOn").BackColor);
 
-            Assert.Empty(Modal(() => Call(form, "btnEmissionOff_Click")));
+            Assert.Empty(Messages(() => Call(form, "btnEmissionOff_Click")));
             Poll();
-            Assert.Equal(Color.Gray, Field<PictureBox>("pbEmissionOn").BackColor);
+            Assert.Equal(Color.Gray, Field<PictureBox>(form, "pbEmissionOn").BackColor);
             Assert.Equal(new[] { "EMON", "EMOFF" }, laser.Heard);
         }
 
@@ -247,18 +204,18 @@ namespace Lcm800Tests
             }
             Poll();
             Assert.Equal(new[] { "1234", "31.5", "55" }, new[] { Text("lblPowerValue"), Text("lblLaserTempValue"), Text("lblPowerPercentVaule") });
-            Assert.Equal(Color.LimeGreen, Field<PictureBox>("pbPower").BackColor);
-            Assert.Equal(Color.Gray, Field<PictureBox>("pbReady").BackColor);
+            Assert.Equal(Color.LimeGreen, Field<PictureBox>(form, "pbPower").BackColor);
+            Assert.Equal(Color.Gray, Field<PictureBox>(form, "pbReady").BackColor);
         }
 
         [Fact]
         public void ARefusedSetShowsSetFailure()
         {
             Lcm800Laser laser = Connect("CS800");
-            ComboBox cbx = Field<ComboBox>("cbxProgramID");
+            ComboBox cbx = Field<ComboBox>(form, "cbxProgramID");
             cbx.Items.Add("3");
             cbx.SelectedItem = "3";     // a program with no orders
-            Assert.Equal(new[] { "设置失败" }, Modal(() => Call(form, "btnSetProgramID_Click")));
+            Assert.Equal(new[] { "设置失败" }, Messages(() => Call(form, "btnSetProgramID_Click")));
             Assert.Equal(0, laser.Get("PN"));
         }
 
@@ -270,7 +227,7 @@ namespace Lcm800Tests
             clsMainControl.iManualReadParaTimeOut = 500;
             try
             {
-                Assert.Equal(new[] { "通讯超时" }, Modal(() => Call(form, "btnReadPara_Click")));
+                Assert.Equal(new[] { "通讯超时" }, Messages(() => Call(form, "btnReadPara_Click")));
             }
             finally
             {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using AlviVik;
 using LaserStandIn;
 using Xunit;
+using static TestSupport.FormDriver;
 
 namespace Lcm800Tests
 {
@@ -45,7 +46,7 @@ namespace Lcm800Tests
         {
             Disconnect();
             foreach (Lcm800Laser l in lasers) l.Stop();
-            Field<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab = Field<DevComponents.DotNetBar.TabItem>("tabItemMain");
+            Field<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, "tabItemMain");
         }
 
         private static ApplicationSettingsBase Settings
@@ -86,71 +87,25 @@ namespace Lcm800Tests
 
         private static void Select(string tab)
         {
-            Field<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(tab);
+            Field<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(form, tab);
         }
 
         /// <summary>The rows of a parameter page after its refresh.</summary>
         private static List<string> Rows(CtrParaPage page)
         {
-            typeof(CtrParaPage).GetMethod("RefreshList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null);
-            ListView lv = (ListView)typeof(CtrParaPage).GetField("lvPara", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+            Call(page, "RefreshList");
+            ListView lv = Field<ListView>(page, "lvPara");
             return lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + "=" + i.SubItems[1].Text).ToList();
-        }
-
-        private static void Call(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(string name, object target = null)
-        {
-            target = target ?? form;
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        /// <summary>Runs a handler; closes each message box it opens (returning their texts) and gives any other dialog to answer.</summary>
-        private static List<string> Modal(Action action, Action<Form> answer = null)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal || f.Tag != null) continue;
-                    f.Tag = "seen";
-                    string text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
-                    if (text != null) texts.Add(text);
-                    if (text == null && answer != null) answer(f);
-                    else f.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return texts;
-        }
-
-        private static IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
-        /// <summary>Clicks the dialog's button once the answering timer tick has returned (the click may open a message box).</summary>
-        private static void Click(Form f, string caption)
-        {
-            f.BeginInvoke((Action)(() => All(f).OfType<Button>().Single(b => b.Text == caption).PerformClick()));
         }
 
         private static Control ShowModule(string node)
         {
-            TreeView tree = Field<TreeView>("treeViewSlaveControl");
+            TreeView tree = Field<TreeView>(form, "treeViewSlaveControl");
             Select("tabItemModulePara");
             TreeNode n = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(x => x.Text == node);
             form.GetType().GetMethod("treeViewSlaveControl_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { tree, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, 0, 0) });
-            return Field<Control>("Container").Controls[0];
+            return Field<Control>(form, "Container").Controls[0];
         }
 
         [Theory]
@@ -184,7 +139,7 @@ namespace Lcm800Tests
         public void AParameterAddedToTheAnalysisIsPolledAndShown()
         {
             CtrDataAnalysis ctr = new CtrDataAnalysis();
-            ComboBox cbx = Field<ComboBox>("cbxPara", ctr);
+            ComboBox cbx = Field<ComboBox>(ctr, "cbxPara");
             cbx.SelectedItem = cbx.Items.Cast<KeyValuePair<int, string>>().Single(p => p.Key == 0x063E00A6);
             All(ctr).OfType<Button>().Single().PerformClick();
             Select("tabItemDataAnalysis");
@@ -205,22 +160,22 @@ namespace Lcm800Tests
         {
             CtrMasterControl page = Assert.IsType<CtrMasterControl>(ShowModule("主控"));
             Put("063E0508", 2.5);
-            Assert.Equal(new[] { "读取成功" }, Modal(() => Call(page, "btnReadPowerDisplayPara_Click")));
-            TextBox tb = Field<TextBox>("tbPowerDisplayVoltageCorrection50", page);
+            Assert.Equal(new[] { "读取成功" }, Messages(() => Call(page, "btnReadPowerDisplayPara_Click")));
+            TextBox tb = Field<TextBox>(page, "tbPowerDisplayVoltageCorrection50");
             Assert.Equal("2.50", tb.Text);
 
             tb.Text = "3.25";
-            Modal(() => Call(page, "btnSetPowerDisplayPara_Click"), f => Click(f, "取消"));
+            Messages(() => Call(page, "btnSetPowerDisplayPara_Click"), f => Click(f, "取消"));
             Assert.Equal(2.5, laser.Get("063E0508"));
             List<string> details = null;
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(page, "btnSetPowerDisplayPara_Click"), f =>
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(page, "btnSetPowerDisplayPara_Click"), f =>
             {
                 details = All(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text))).ToList();
                 Click(f, "确定");
             }));
             Assert.Equal(new[] { "功率显示校正表电压值50%|2.50|3.25" }, details);
             Assert.Equal(3.25, laser.Get("063E0508"));
-            Assert.Equal(new[] { "参数没有修改" }, Modal(() => Call(page, "btnSetPowerDisplayPara_Click")));
+            Assert.Equal(new[] { "参数没有修改" }, Messages(() => Call(page, "btnSetPowerDisplayPara_Click")));
         }
 
         [Theory]
@@ -233,12 +188,12 @@ namespace Lcm800Tests
             Put(key, 100);
             CtrMasterControl page = Assert.IsType<CtrMasterControl>(ShowModule("主控"));
             WaitPoll("043E0115");
-            Assert.Equal(new[] { "读取成功" }, Modal(() => Call(page, "btnReadPowerLinearPara_Click")));
-            Assert.Equal(layout, Field<ComboBox>("cbxPowerLinearMode", page).SelectedIndex);
-            TextBox tb = Field<TextBox>(box, page);
+            Assert.Equal(new[] { "读取成功" }, Messages(() => Call(page, "btnReadPowerLinearPara_Click")));
+            Assert.Equal(layout, Field<ComboBox>(page, "cbxPowerLinearMode").SelectedIndex);
+            TextBox tb = Field<TextBox>(page, box);
             Assert.StartsWith("100", tb.Text);
             tb.Text = "120";
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(page, "btnSetPowerLinearPara_Click"), f => Click(f, "确定")));
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(page, "btnSetPowerLinearPara_Click"), f => Click(f, "确定")));
             Assert.Equal(120, laser.Get(key));
         }
 
@@ -252,7 +207,7 @@ namespace Lcm800Tests
             int failed = 0;
             try
             {
-                Assert.Empty(Modal(() => Call(page, "btnReadPowerDisplayPara_Click"), f => { failed = All(f).OfType<ListView>().Single().Items.Count; f.Close(); }));
+                Assert.Empty(Messages(() => Call(page, "btnReadPowerDisplayPara_Click"), f => { failed = All(f).OfType<ListView>().Single().Items.Count; f.Close(); }));
             }
             finally
             {
@@ -275,23 +230,23 @@ namespace Lcm800Tests
         public void ModuleStateIsReadAndAnOpticalModuleDisabled()
         {
             Select("tabItemModuleState");
-            Assert.Equal(new[] { true, true, true, true, false }, Enumerable.Range(1, 5).Select(i => Field<myButtonCheck>("myBtnEnableOpticalModule" + i).Checked));
-            myButtonCheck btn = Field<myButtonCheck>("myBtnEnableOpticalModule2");
-            form.GetType().GetMethod("myBtnEnableOpticalModule_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { btn, EventArgs.Empty });
-            Assert.Equal(new[] { "设置成功" }, Modal(() => Call(form, "btnSetModuleState_Click"), f => Click(f, "确定")));
+            Assert.Equal(new[] { true, true, true, true, false }, Enumerable.Range(1, 5).Select(i => Field<myButtonCheck>(form, "myBtnEnableOpticalModule" + i).Checked));
+            myButtonCheck btn = Field<myButtonCheck>(form, "myBtnEnableOpticalModule2");
+            Call(form, "myBtnEnableOpticalModule_Click", btn);
+            Assert.Equal(new[] { "设置成功" }, Messages(() => Call(form, "btnSetModuleState_Click"), f => Click(f, "确定")));
             Assert.Equal(0x1B, laser.Get("073E0001"));
-            Assert.Equal(new[] { "参数没有修改" }, Modal(() => Call(form, "btnSetModuleState_Click")));
+            Assert.Equal(new[] { "参数没有修改" }, Messages(() => Call(form, "btnSetModuleState_Click")));
 
-            form.GetType().GetMethod("pbParaOpticalModule_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Field<PictureBox>("pbParaOpticalModule3"), EventArgs.Empty });
-            Assert.Equal(Field<DevComponents.DotNetBar.TabItem>("tabItemModulePara"), Field<DevComponents.DotNetBar.TabControl>("tabControl").SelectedTab);
+            Call(form, "pbParaOpticalModule_Click", Field<PictureBox>(form, "pbParaOpticalModule3"));
+            Assert.Equal(Field<DevComponents.DotNetBar.TabItem>(form, "tabItemModulePara"), Field<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab);
             Assert.Equal(3, clsMainControl.iModuleParaAddress);
-            Assert.IsType<CtrOpticalModule>(Field<Control>("Container").Controls[0]);
+            Assert.IsType<CtrOpticalModule>(Field<Control>(form, "Container").Controls[0]);
         }
 
         [Fact]
         public void SelectLaserConnectsToTheLaserOfThatIPAndType()
         {
-            Modal(() => Call(form, "pbSelectLaser_Click"), f =>
+            Messages(() => Call(form, "pbSelectLaser_Click"), f =>
             {
                 All(f).OfType<TextBox>().Single().Text = "127.0.0.3";
                 All(f).OfType<ComboBox>().Single().SelectedItem = LASER_TYPE.CS801;
@@ -306,9 +261,9 @@ namespace Lcm800Tests
         [Fact]
         public void ModeSetsTheProgramsMode()
         {
-            Modal(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "调试模式").Checked = true; Click(f, "确定"); });
+            Messages(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "调试模式").Checked = true; Click(f, "确定"); });
             Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
-            Modal(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "监控模式").Checked = true; Click(f, "取消"); });
+            Messages(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "监控模式").Checked = true; Click(f, "取消"); });
             Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
         }
 
@@ -320,8 +275,8 @@ namespace Lcm800Tests
             Put("043E0087", 102);
             List<string> texts = new List<string>();
             Action<Form> read = f => { texts.AddRange(All(f).OfType<Label>().Select(l => l.Text)); f.Close(); };
-            Modal(() => Call(form, "pbLicense_Click"), read);
-            Modal(() => Call(form, "pbAbout_Click"), read);
+            Messages(() => Call(form, "pbLicense_Click"), read);
+            Messages(() => Call(form, "pbAbout_Click"), read);
             Assert.Contains("限时锁定：否", texts);
             Assert.Contains("注册码到期：是", texts);
             Assert.Contains("密码版本：3", texts);
@@ -334,7 +289,7 @@ namespace Lcm800Tests
             ApplicationSettingsBase settings = Settings;
             try
             {
-                Modal(() => Call(form, "pbSelectLanguage_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "English").Checked = true; Click(f, "确定"); });
+                Messages(() => Call(form, "pbSelectLanguage_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "English").Checked = true; Click(f, "确定"); });
                 Assert.Equal(LANGUAGE.EN, clsMainControl.language);
                 Assert.Equal("en", settings["DefaultLanguage"]);
             }

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AlviVik;
 using LaserStandIn;
 using Xunit;
+using static TestSupport.FormDriver;
 
 namespace Lcm800Tests
 {
@@ -31,8 +31,8 @@ namespace Lcm800Tests
             clsMainControl.InitLanguageList();
             clsMainControl.StartReadPowerMeterData();
             form = new FormMain();
-            Call("ReadBeamSwitchTestPara");
-            Call("StartBeamSwitchTestThread");
+            Call(form, "ReadBeamSwitchTestPara");
+            Call(form, "StartBeamSwitchTestThread");
         }
 
         public ShutterTestTests()
@@ -58,14 +58,9 @@ namespace Lcm800Tests
             Settings["LaserPort"] = laserPort;
         }
 
-        private static object Call(string method)
-        {
-            return typeof(FormMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, method.EndsWith("Para") || method.EndsWith("Thread") ? null : new object[] { null, EventArgs.Empty });
-        }
-
         private static Control Ctl(string name)
         {
-            return (Control)typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return Field<Control>(form, name);
         }
 
         /// <summary>Channel 1 only: 1500 W (50 % of 3000 W), 200 ms on, 200 ms wait, the given cycles, 100 ms when done.</summary>
@@ -74,7 +69,7 @@ namespace Lcm800Tests
             ((CheckBox)Ctl("cbxBeamSwitchTest_Channel1")).Checked = true;
             foreach (var (box, text) in new[] { ("SetPower1", "1500"), ("EmissionTime1", "200"), ("WaitTime1", "200"), ("CircleCount1", cycles.ToString()), ("CompleteWaitTime1", "100") })
                 Ctl("tbBeamSwitchTest_" + box).Text = text;
-            Call("btnBeamSwitchTest_Start_Click");
+            Call(form, "btnBeamSwitchTest_Start_Click");
             Assert.Equal(BeamSwtichTestState.StateRunning, form.beamSwitchTestState);
         }
 
@@ -84,7 +79,7 @@ namespace Lcm800Tests
             for (int i = 0; i < 1000 && !condition(); i++)
                 Thread.Sleep(10);
             Assert.True(condition());
-            Call("tmrDrawCruve_Tick");
+            Call(form, "tmrDrawCruve_Tick");
         }
 
         private int EmissionSwitches(string name) { lock (laser.Heard) return laser.Heard.Count(h => h == name); }
@@ -102,7 +97,7 @@ namespace Lcm800Tests
 
             StartChannel1(100);
             WaitFor(() => form.iBeamSwitchTestCount1 >= 1);
-            Call("btnBeamSwitchTest_Stop_Click");
+            Call(form, "btnBeamSwitchTest_Stop_Click");
             WaitFor(() => form.beamSwitchTestState == BeamSwtichTestState.StateIdle);
             int done = form.iBeamSwitchTestCount1;
             Thread.Sleep(600);
@@ -112,7 +107,7 @@ namespace Lcm800Tests
             string file = null;
             try
             {
-                file = Assert.Single(Modal(() => Call("btnBeamSwitchTest_Save_Click")));
+                file = Assert.Single(Messages(() => Call(form, "btnBeamSwitchTest_Save_Click")));
                 string[] log = File.ReadAllLines(file);
                 Assert.Equal(form.logList, log);
                 Assert.Equal(done, log.Count(l => l.Contains(" CH1 #") && l.EndsWith("ms")));
@@ -133,26 +128,6 @@ namespace Lcm800Tests
             Assert.Equal("CH1 Power 50W+25W < 100W", Ctl("tbBeamSwitchTest_Alarm").Text);
             Assert.Equal(0, form.iBeamSwitchTestCount1);
             Assert.Equal(0u, ((uint)laser.Get(Lcm800Laser.State1) >> 15) & 1);
-        }
-
-        /// <summary>Runs a handler; closes each message box it shows and returns their texts.</summary>
-        private static List<string> Modal(Action action)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag == null).ToList())
-                {
-                    f.Tag = "seen";
-                    texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string);
-                    f.Close();
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return texts;
         }
     }
 }

@@ -1,9 +1,9 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AlviVik;
 using DevComponents.DotNetBar;
 using Xunit;
+using static TestSupport.FormDriver;
 
 namespace Lcm800Tests
 {
@@ -39,11 +39,6 @@ namespace Lcm800Tests
                 Assert.Equal("控制", tabItemMain.Text);
                 Assert.Contains(tree.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "主控");
             }
-        }
-
-        private static T Field<T>(object obj, string name)
-        {
-            return (T)obj.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
         }
     }
 }

@@ -1,13 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using AlviVik;
 using Xunit;
-
-// clsMainControl.sLaserIP and the message boxes are shared by every test of the program.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+using static TestSupport.FormDriver;
 
 namespace Lcm800Tests
 {
@@ -60,7 +57,7 @@ namespace Lcm800Tests
                 Assert.Equal(new[] { "run_01.txt", "run_02.txt", "event_01.txt" }, Names(list));
 
                 Field<CheckBox>(c, "cbxSelectAll").Checked = true;
-                Assert.Equal("下载完成", Modal(() => Call(c, "btnDownloadSelectLog_Click")));
+                Assert.Equal("下载完成", Modal(() => Call(c, "btnDownloadSelectLog_Click")).text);
                 Assert.Equal(new[] { "event_01.txt", "run_01.txt", "run_02.txt" }, Files(monthDir));
                 Assert.Contains("run start", File.ReadAllText(Path.Combine(monthDir, "run_01.txt")));
                 Assert.Contains("emission on", File.ReadAllText(Path.Combine(monthDir, "event_01.txt")));
@@ -74,7 +71,7 @@ namespace Lcm800Tests
             if (File.Exists(file)) File.Delete(file);
             using (CtrWorkLog800 c = WorkLog("", ""))
             {
-                Assert.Equal("下载完成", Modal(() => Call(c, "btnDownloadFault_Click")));
+                Assert.Equal("下载完成", Modal(() => Call(c, "btnDownloadFault_Click")).text);
                 Assert.Contains("alarm", File.ReadAllText(file));
             }
         }
@@ -84,7 +81,7 @@ namespace Lcm800Tests
         {
             using (CtrWorkLog800 c = WorkLog("2000", "1"))
             {
-                Assert.Equal("连接失败", Modal(() => Call(c, "btnSearch_Click")));
+                Assert.Equal("连接失败", Modal(() => Call(c, "btnSearch_Click")).text);
                 Assert.Empty(Field<ListView>(c, "lvLogList").Items);
             }
         }
@@ -110,38 +107,6 @@ namespace Lcm800Tests
             for (int i = 0; i < files.Length; i++) files[i] = Path.GetFileName(files[i]);
             Array.Sort(files, StringComparer.Ordinal);
             return files;
-        }
-
-        private static void Call(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        /// <summary>Runs a handler that shows a message box, closes it once it shows and returns its text.</summary>
-        private static string Modal(Action action)
-        {
-            string text = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    timer.Stop();
-                    text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
-                    f.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-            return text;
         }
     }
 }
