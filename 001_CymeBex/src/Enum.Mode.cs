@@ -23,6 +23,8 @@ namespace CymeBex
         Monitor = 0,
         MODE_USER,
         Debug_Mode,
-        Demo_Mode
+        Demo_Mode,
+        Control_Mode,
+        Diagnostics_Mode
     }
 }

@@ -22,6 +22,7 @@ namespace GalmeBex
             this.lblTitleConnectState = new System.Windows.Forms.Label();
             this.lblConnectState = new System.Windows.Forms.Label();
             this.btnLicense = new System.Windows.Forms.Button();
+            this.btnSelectMode = new System.Windows.Forms.Button();
             this.tabMain = new System.Windows.Forms.TabControl();
             this.tabPageMaster = new System.Windows.Forms.TabPage();
             this.tabPageACDC = new System.Windows.Forms.TabPage();
@@ -39,6 +40,7 @@ namespace GalmeBex
             this.pnlTop.Controls.Add(this.lblTitleConnectState);
             this.pnlTop.Controls.Add(this.lblConnectState);
             this.pnlTop.Controls.Add(this.btnLicense);
+            this.pnlTop.Controls.Add(this.btnSelectMode);
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Size = new System.Drawing.Size(1280, 36);
             this.lblTitleLaserIP.Location = new System.Drawing.Point(8, 8);
@@ -56,6 +58,9 @@ namespace GalmeBex
             this.btnLicense.Location = new System.Drawing.Point(470, 5);
             this.btnLicense.Size = new System.Drawing.Size(100, 26);
             this.btnLicense.Click += new System.EventHandler(this.btnLicense_Click);
+            this.btnSelectMode.Location = new System.Drawing.Point(580, 5);
+            this.btnSelectMode.Size = new System.Drawing.Size(100, 26);
+            this.btnSelectMode.Click += new System.EventHandler(this.btnSelectMode_Click);
             // tabMain
             this.tabMain.Controls.Add(this.tabPageMaster);
             this.tabMain.Controls.Add(this.tabPageACDC);
@@ -90,6 +95,7 @@ namespace GalmeBex
         private System.Windows.Forms.Label lblTitleConnectState;
         private System.Windows.Forms.Label lblConnectState;
         private System.Windows.Forms.Button btnLicense;
+        private System.Windows.Forms.Button btnSelectMode;
         private System.Windows.Forms.TabControl tabMain;
         private System.Windows.Forms.TabPage tabPageMaster;
         private System.Windows.Forms.TabPage tabPageACDC;

@@ -53,6 +53,12 @@ namespace GalmeBex
             frm.ShowDialog();
         }
 
+        private void btnSelectMode_Click(object sender, EventArgs e)
+        {
+            FrmMode frm = new FrmMode();
+            frm.ShowDialog();
+        }
+
         private void tmrShowState_Tick(object sender, EventArgs e)
         {
             lblConnectState.Text = clsMainControl.GetTitleName(CommonThread.isConnect ? TITLE_NAME.Main_Msg_Connected : TITLE_NAME.Main_Msg_NotConnected);
@@ -68,6 +74,7 @@ namespace GalmeBex
             lblLaserIP.Text = clsMainControl.sLaserIP;
             lblTitleConnectState.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_ConnectState);
             btnLicense.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_License);
+            btnSelectMode.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_SelectMode);
             tmrShowState_Tick(null, null);
         }
     }

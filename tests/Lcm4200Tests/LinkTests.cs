@@ -38,7 +38,8 @@ namespace Lcm4200Tests
             clsMainControl.iLaserPort = Port;
             clsMainControl.StartUdpRec();
             Wait(() => Obvevia_DLL.CommonThread.isConnect);
-            Thread.Sleep(500); // the reads of the laser's information that the connection starts
+            Wait(() => clsMainControl.bRecReadSystemInfo); // the reads of the laser's information that the connection starts
+            Thread.Sleep(300);
         }
 
         private static void Wait(Func<bool> done)
@@ -112,6 +113,31 @@ namespace Lcm4200Tests
                 Call(acdc, "tmrShowValue_Tick");
                 Assert.Equal("230", Field<List<Label>>(acdc, "lblValues")[0].Text);
                 Put(0x073E0082, 0);
+            }
+        }
+
+        [Fact]
+        public void ModeDialogTakesDebugOnlyWithThePassword()
+        {
+            using (FrmMain frm = new FrmMain())
+            {
+                clsMainControl.language = LANGUAGE.EN;
+                clsMainControl.mode = MODE.Monitor;
+                CtrMasterModule page = Field<CtrMasterModule>(frm, "ctrMasterModule");
+                foreach (bool right in new[] { false, true })
+                {
+                    string shown = null;
+                    Modal(() => Call(frm, "btnSelectMode_Click"), f =>
+                    {
+                        Field<ComboBox>(f, "cbMode").SelectedIndex = 3;
+                        Field<TextBox>(f, "txtPassword").Text = clsMainControl.password + (right ? "" : "x");
+                        shown = Modal(() => Call(f, "btnSet_Click")).text;
+                        f.Close();
+                    });
+                    Call(page, "tmr_ShowState_Tick");
+                    Assert.Equal(Msg(right ? TITLE_NAME.Mode_Msg_Success : TITLE_NAME.Mode_Msg_Failure), shown);
+                    Assert.Equal(right, Field<Button>(page, "btnSetPowerPara").Enabled);
+                }
             }
         }
 
