@@ -95,7 +95,7 @@ namespace GalmeBex
                 for (int i = j * clsMainControl.iMaxSetDataSize; i < Math.Min(list.Count, (j + 1) * clsMainControl.iMaxSetDataSize); i++)
                     data.AddRange(list[i]);
                 string frame = DataHelper.GetSendComm((ushort)clsMainControl.iCommAddress, 0x32, data.ToArray(), data.Count);
-                UDPHelper.Send(Encoding.UTF7.GetBytes(frame));
+                clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(frame));
             }
             for (int i = 0; i < 12 && !clsMainControl.CheckSetParaResult(); i++)
                 Thread.Sleep(100);

@@ -42,7 +42,7 @@ namespace GalmeBex
                                 sn,
                                 sn.Count());
             clsMainControl.bRecSetLaserLockDate = false;
-            UDPHelper.Send(Encoding.UTF7.GetBytes(sendComm));
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sendComm));
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.bRecSetLaserLockDate == true)
@@ -75,7 +75,7 @@ namespace GalmeBex
                               passWord,
                               passWord.Count());
             clsMainControl.bRecSetLockDate = false;
-            UDPHelper.Send(Encoding.UTF7.GetBytes(sendComm));
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sendComm));
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.bRecSetLockDate == true)
@@ -188,7 +188,7 @@ namespace GalmeBex
                               passWord,
                               passWord.Count());
             clsMainControl.bRecSetLockPassword = false;
-            UDPHelper.Send(Encoding.UTF7.GetBytes(sendComm));
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sendComm));
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.bRecSetLockPassword == true)

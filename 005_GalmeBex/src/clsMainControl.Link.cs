@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,6 +31,9 @@ namespace GalmeBex
 
         public static string sPowerMeterValue = "";
         public static bool bAutoReadPower = false;
+        public static string sPowerMeterIP = ConfigurationManager.AppSettings["PowerMeterIP"];
+        public static int iPowerMeterPort = Convert.ToInt32(ConfigurationManager.AppSettings["PowerMeterPort"]);
+        private static readonly object commDataLock = new object();
 
         public static Dictionary<int, PARA_INFO> DataBuffer { get { return CurrentValue; } }
         public static List<byte[]> setParaList { get { return ManualSetParaList; } }
@@ -46,6 +52,51 @@ namespace GalmeBex
             autoReadThread = new Thread(new ThreadStart(AutoReadWorkThread));
             autoReadThread.IsBackground = true;
             autoReadThread.Start();
+            new Thread(new ThreadStart(PowerMeterWorkThread)) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// The power meter (UDP to sPowerMeterIP:iPowerMeterPort): while bAutoReadPower is on, "READ" every
+        /// 100 ms, answered "centre,ring" in W. sPowerMeterValue holds the centre reading in whole W, and
+        /// is empty while off or when the meter does not answer.
+        /// </summary>
+        private static void PowerMeterWorkThread()
+        {
+            UdpClient meter = new UdpClient();
+            meter.Client.ReceiveTimeout = 500;
+            IPEndPoint remote = null;
+            while (true)
+            {
+                Thread.Sleep(100);
+                if (!bAutoReadPower)
+                {
+                    sPowerMeterValue = "";
+                    continue;
+                }
+                try
+                {
+                    meter.Send(Encoding.ASCII.GetBytes("READ\r"), 5, sPowerMeterIP, iPowerMeterPort);
+                    string[] f = Encoding.ASCII.GetString(meter.Receive(ref remote)).Split(',');
+                    sPowerMeterValue = ((int)float.Parse(f[0], CultureInfo.InvariantCulture)).ToString();
+                }
+                catch (Exception)
+                {
+                    sPowerMeterValue = "";
+                }
+            }
+        }
+
+        /// <summary>While bSaveCommData is on, appends a frame with its time to Log_LCM4200\CommData_yyyyMMdd.txt beside the program.</summary>
+        private static void SaveCommData(string direction, byte[] data)
+        {
+            if (!bSaveCommData) return;
+            lock (commDataLock)
+            {
+                string dir = Path.Combine(Application.StartupPath, "Log_LCM4200");
+                Directory.CreateDirectory(dir);
+                File.AppendAllText(Path.Combine(dir, "CommData_" + DateTime.Now.ToString("yyyyMMdd") + ".txt"),
+                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff ") + direction + Encoding.UTF7.GetString(data).Trim() + Environment.NewLine);
+            }
         }
 
         /// <summary>A frame from the laser marks the link connected and is decoded; 3 s without one, not connected.</summary>
@@ -56,6 +107,7 @@ namespace GalmeBex
                 byte[] data = UDPHelper.Receive();
                 if (data != null)
                 {
+                    SaveCommData("Rec:", data);
                     lastRecTime = DateTime.Now;
                     CommonThread.isConnect = true;
                     ushort addr;
@@ -96,7 +148,7 @@ namespace GalmeBex
                 {
                     if (j > 0) Thread.Sleep(iReadParaTimeDelay);
                     byte[] buffer = DataHelper.GetMultiReadBuffer(list.GetRange(j * iMaxDataSize, Math.Min(iMaxDataSize, list.Count - j * iMaxDataSize)));
-                    UDPHelper.Send(Encoding.UTF7.GetBytes(DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, buffer, buffer.Length)));
+                    SendDataByClient(Encoding.UTF7.GetBytes(DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, buffer, buffer.Length)));
                 }
                 Thread.Sleep(500);
             }
@@ -251,6 +303,7 @@ namespace GalmeBex
 
         public static void SendDataByClient(byte[] data)
         {
+            SaveCommData("Send:", data);
             UDPHelper.Send(data);
         }
 

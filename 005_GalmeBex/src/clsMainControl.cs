@@ -2282,7 +2282,7 @@ namespace GalmeBex
                 // iCommAddress is narrowed to UInt16. 65535 fits exactly, while larger values
                 // would wrap. 0x31 is the same command byte GetCmd uses for read frames.
                 string sendMsgqueue1 = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x31, combination2, combination2.Length);
-                UDPHelper.Send(Encoding.UTF7.GetBytes(sendMsgqueue1));
+                SendDataByClient(Encoding.UTF7.GetBytes(sendMsgqueue1));
             }
         }
 
@@ -2416,22 +2416,22 @@ namespace GalmeBex
                 // The flag is cleared before the request, not after. If a reply handler raises it,
                 // clearing after the send could erase an early reply.
                 bRecReadLaserModel = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
                 strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x38, null, 0);
                 bRecReadLaserDate = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
                 strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x35, null, 0);
                 bRecReadMasterSN = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
                 strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x34, null, 0);
                 bRecReadSystemInfo = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
                 //读取激光参数的校验值
@@ -2450,7 +2450,7 @@ namespace GalmeBex
                     GetCmd(false);
                     InitReadParaDataBuffer();
                     // Sends the frame that GetCmd(false) cached just above.
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    SendDataByClient(Encoding.ASCII.GetBytes(SendStr));
                 }
 
                 System.Threading.Thread.Sleep(100);
@@ -2478,7 +2478,7 @@ namespace GalmeBex
                     ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 0x4000F));
                     GetCmd(false);
                     InitReadParaDataBuffer();
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    SendDataByClient(Encoding.ASCII.GetBytes(SendStr));
                 }
 
                 System.Threading.Thread.Sleep(100);
@@ -2487,12 +2487,12 @@ namespace GalmeBex
 
                 strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x3D, null, 0);
                 bRecReadLockDate = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
                 strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x43, null, 0);
                 bRecReadLaserLockDate = false;
-                UDPHelper.Send(Encoding.UTF7.GetBytes(strsend));
+                SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
             }
         }
@@ -2516,7 +2516,7 @@ namespace GalmeBex
                     ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(0x30, 0x70006));
                     GetCmd(false);
                     InitReadParaDataBuffer();
-                    UDPHelper.Send(Encoding.ASCII.GetBytes(SendStr));
+                    SendDataByClient(Encoding.ASCII.GetBytes(SendStr));
                 }
 
                 System.Threading.Thread.Sleep(200);

@@ -5,7 +5,7 @@
 // is stored when it is well formed and reported on the next search, and refused otherwise.
 // A CS4200 also answers the LCM4200 program's frames: see Lcm4200Laser.cs.
 // A CS800/CS801/CS900/CS901 also answers the LCM800 program's frames: see Lcm800Laser.cs.
-// Each LCM800 laser has a power meter beside it: see PowerMeter.cs.
+// Each LCM800 and CS4200 laser has a power meter beside it: see PowerMeter.cs.
 // Start: LaserStandIn.exe <count> [lasers file] [port] [LCM4200 port, 9200] [LCM800 port, 10001]
 //        [power meter port, 10004] [power meter factor, 1]
 using System;
@@ -148,8 +148,8 @@ namespace LaserStandIn
             int port = args.Length > 2 ? int.Parse(args[2]) : 9100;
             LaserStandIn s = FromFile(file, count);
             s.Start(port);
-            Lcm4200Laser.StartAll(s, args.Length > 3 ? int.Parse(args[3]) : 9200, AppDomain.CurrentDomain.BaseDirectory);
-            PowerMeter.StartAll(Lcm800Laser.StartAll(s, args.Length > 4 ? int.Parse(args[4]) : 10001, AppDomain.CurrentDomain.BaseDirectory),
+            List<Lcm4200Laser> cs4200 = Lcm4200Laser.StartAll(s, args.Length > 3 ? int.Parse(args[3]) : 9200, AppDomain.CurrentDomain.BaseDirectory);
+            PowerMeter.StartAll(Lcm800Laser.StartAll(s, args.Length > 4 ? int.Parse(args[4]) : 10001, AppDomain.CurrentDomain.BaseDirectory), cs4200,
                 args.Length > 5 ? int.Parse(args[5]) : 10004, args.Length > 6 ? double.Parse(args[6], System.Globalization.CultureInfo.InvariantCulture) : 1);
             foreach (Laser l in s.Lasers)
             {

@@ -30,7 +30,8 @@ namespace LaserStandIn
 {
     public class Lcm4200Laser
     {
-        public const int FactoryWord = 0x073E0181, AlarmWord = 0x073E0081, PowerOnTime = 0x043E02A3, EmissionTime = 0x043E02A4;
+        public const int FactoryWord = 0x073E0181, AlarmWord = 0x073E0081, PowerOnTime = 0x043E02A3, EmissionTime = 0x043E02A4,
+            SwitchWord = 0x073E0005, LaserPower = 0x043E0004;
 
         public readonly Laser Laser;
         public readonly Dictionary<int, uint> Values = new Dictionary<int, uint>();
@@ -69,6 +70,13 @@ namespace LaserStandIn
         }
 
         /// <summary>Plays every CS4200 of the stand-in on the given UDP port; the tables come from dir.</summary>
+        /// <summary>The power meter's "centre,ring" in W: while emission is enabled (bit 26 of 0x073E0005) the laser power set (0x043E0004) times factor, else 0; the ring 0.</summary>
+        public string MeterReading(double factor)
+        {
+            lock (this)
+                return string.Format(CultureInfo.InvariantCulture, "{0:0.#},0", ((Values[SwitchWord] >> 26) & 1) == 1 ? Values[LaserPower] * factor : 0);
+        }
+
         public static List<Lcm4200Laser> StartAll(LaserStandIn s, int port, string dir)
         {
             List<Lcm4200Laser> list = s.Lasers.Where(l => l.LaserType == "CS4200").Select(l => new Lcm4200Laser(l, dir)).ToList();

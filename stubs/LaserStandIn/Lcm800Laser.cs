@@ -166,6 +166,16 @@ namespace LaserStandIn
             return name;
         }
 
+        /// <summary>The power meter's "centre,ring" in W: while emission is on (bit 15 of state word 1) the rated centre and ring power (043E0204, 043E0304) times the set power % (003E0086), times factor; else 0,0.</summary>
+        public string MeterReading(double factor)
+        {
+            lock (Values)
+            {
+                double k = (((uint)Get(State1) >> 15) & 1) == 1 ? Get("003E0086") / 100 * factor : 0;
+                return string.Format(CultureInfo.InvariantCulture, "{0:0.#},{1:0.#}", Get("043E0204") * k, Get("043E0304") * k);
+            }
+        }
+
         public double Get(string key)
         {
             double v;

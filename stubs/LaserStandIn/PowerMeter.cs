@@ -1,12 +1,12 @@
-// Stand-in for the power meter that the LCM800 program's shutter test reads, a device this machine
-// lacks. It is no meter and has no physics: at each played LCM800 laser's loopback address it answers
-// a UDP "READ" with "centre,ring" in W, which follow that laser's table: while emission is on (bit 15
-// of state word 1) the rated centre and ring power (043E0204, 043E0304) times the set power %
-// (003E0086) / 100 times Factor, else 0,0. Factor is 1 unless lowered (an argument of
-// LaserStandIn.exe, or the field in a test) to read below the test's minimum power.
+// Stand-in for the power meter that the LCM800 program's shutter test and the LCM4200 program's
+// power correction read, a device this machine lacks. It is no meter and has no physics: at each
+// played LCM800 or CS4200 laser's loopback address it answers a UDP "READ" with "centre,ring" in W,
+// which follow that laser's table (Lcm800Laser.MeterReading, Lcm4200Laser.MeterReading): while the
+// laser emits, its power scaled by the set power, times Factor; else 0,0. Factor is 1 unless
+// lowered (an argument of LaserStandIn.exe, or the field in a test) to read below the LCM800 test's
+// minimum power.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -17,28 +17,20 @@ namespace LaserStandIn
 {
     public class PowerMeter
     {
-        public readonly Lcm800Laser Laser;
+        public readonly string IP;
         public double Factor = 1;
+        private readonly Func<double, string> reading;
         private Socket socket;
         private volatile bool stopped;
 
-        public PowerMeter(Lcm800Laser laser) { Laser = laser; }
+        public PowerMeter(string ip, Func<double, string> reading) { IP = ip; this.reading = reading; }
 
-        public static List<PowerMeter> StartAll(IEnumerable<Lcm800Laser> lasers, int port, double factor)
+        public static List<PowerMeter> StartAll(IEnumerable<Lcm800Laser> lasers, IEnumerable<Lcm4200Laser> cs4200, int port, double factor)
         {
-            List<PowerMeter> list = lasers.Select(l => new PowerMeter(l) { Factor = factor }).ToList();
-            foreach (PowerMeter m in list) m.Start(port);
+            List<PowerMeter> list = lasers.Select(l => new PowerMeter(l.Laser.IP, l.MeterReading))
+                .Concat(cs4200.Select(l => new PowerMeter(l.Laser.IP, l.MeterReading))).ToList();
+            foreach (PowerMeter m in list) { m.Factor = factor; m.Start(port); }
             return list;
-        }
-
-        public string Reading()
-        {
-            lock (Laser.Values)
-            {
-                bool on = (((uint)Laser.Get(Lcm800Laser.State1) >> 15) & 1) == 1;
-                double k = on ? Laser.Get("003E0086") / 100 * Factor : 0;
-                return string.Format(CultureInfo.InvariantCulture, "{0:0.#},{1:0.#}", Laser.Get("043E0204") * k, Laser.Get("043E0304") * k);
-            }
         }
 
         public void Start(int port)
@@ -46,11 +38,11 @@ namespace LaserStandIn
             socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             try
             {
-                socket.Bind(new IPEndPoint(IPAddress.Parse(Laser.Laser.IP), port));
+                socket.Bind(new IPEndPoint(IPAddress.Parse(IP), port));
             }
             catch (SocketException e)
             {
-                Console.WriteLine(Laser.Laser.IP + ":" + port + " (power meter) not played: " + e.Message);
+                Console.WriteLine(IP + ":" + port + " (power meter) not played: " + e.Message);
                 return;
             }
             socket.ReceiveTimeout = 200;    // to look at stopped
@@ -64,7 +56,7 @@ namespace LaserStandIn
                     {
                         int n = socket.ReceiveFrom(buffer, ref remote);
                         if (Encoding.ASCII.GetString(buffer, 0, n).Trim() == "READ")
-                            socket.SendTo(Encoding.ASCII.GetBytes(Reading() + "\r\n"), remote);
+                            socket.SendTo(Encoding.ASCII.GetBytes(reading(Factor) + "\r\n"), remote);
                     }
                     catch (Exception) { }
                 }

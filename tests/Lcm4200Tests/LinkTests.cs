@@ -17,7 +17,7 @@ namespace Lcm4200Tests
     /// <summary>The master page, the power pages and the licence dialog against the CS4200 stand-in, on loopback.</summary>
     public class LinkTests
     {
-        private const int Port = 9271;
+        private const int Port = 9271, MeterPort = 9272;
         private static readonly Lcm4200Laser Laser;
 
         static LinkTests()
@@ -34,6 +34,9 @@ namespace Lcm4200Tests
             clsMainControl.InitReadConstStateList();
             Laser = new Lcm4200Laser(global::LaserStandIn.LaserStandIn.FromFile(Path.Combine(dir, "lasers.txt"), 4).Lasers[3], dir);
             Laser.Start(Port);
+            PowerMeter.StartAll(new Lcm800Laser[0], new[] { Laser }, MeterPort, 1);
+            clsMainControl.sPowerMeterIP = Laser.Laser.IP;
+            clsMainControl.iPowerMeterPort = MeterPort;
             clsMainControl.sLaserIP = Laser.Laser.IP;
             clsMainControl.iLaserPort = Port;
             clsMainControl.StartUdpRec();
@@ -196,6 +199,48 @@ namespace Lcm4200Tests
             TextBox tb = Field<TextBox>(page, "tbPowerCorrectVoltagePer0");
             Call(page, "tbPowerCorrectVoltagePer_DoubleClick", tb);
             Assert.Equal("2.75", tb.Text);
+        }
+
+        [Fact]
+        public void AutoConnectShowsThePowerMeterAndTheCorrectionTableCopiesIt()
+        {
+            CtrMasterModule page = Page();
+            clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_CORRECTION;
+            Put(Lcm4200Laser.SwitchWord, Laser.Values[Lcm4200Laser.SwitchWord] | 1u << 26);
+            Put(Lcm4200Laser.LaserPower, 4500);
+            Call(page, "myBtnAutoReadPower_Click");
+            Wait(() => clsMainControl.sPowerMeterValue == "4500");
+            Call(page, "tmr_ShowState_Tick");
+            Assert.Equal("4500", Field<Label>(page, "lblPowerW").Text);
+            TextBox tb = Field<TextBox>(page, "tbPowerCorrectPowerPer0");
+            Call(page, "tbPowerCorrectPowerPer_DoubleClick", tb);
+            Assert.Equal("4500", tb.Text);
+
+            clsMainControl.iPowerMeterPort = MeterPort + 1;   // no meter answers there
+            Wait(() => clsMainControl.sPowerMeterValue == "");
+            Assert.Equal("", clsMainControl.sPowerMeterValue);
+            clsMainControl.iPowerMeterPort = MeterPort;
+            Wait(() => clsMainControl.sPowerMeterValue == "4500");
+            Call(page, "myBtnAutoReadPower_Click");
+            Wait(() => clsMainControl.sPowerMeterValue == "");
+            Assert.Equal("", clsMainControl.sPowerMeterValue);
+            Put(Lcm4200Laser.LaserPower, 6000);
+        }
+
+        [Fact]
+        public void SaveCommunicationDataLogsTheFramesWhileOn()
+        {
+            CtrMasterModule page = Page();
+            string file = Path.Combine(Application.StartupPath, "Log_LCM4200", "CommData_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            File.Delete(file);
+            Call(page, "myBtnSaveCommData_Click");
+            Call(page, "btnReadLaserModel_Click");
+            Call(page, "myBtnSaveCommData_Click");
+            string[] lines = File.ReadAllLines(file);
+            Assert.Contains(lines, l => l.Contains("Send:@FFFF3F0000"));
+            Assert.Contains(lines, l => l.Contains("Rec:@FFFF3F"));
+            Thread.Sleep(700);  // a poll cycle: nothing more is written
+            Assert.Equal(lines.Length, File.ReadAllLines(file).Length);
         }
 
         [Fact]

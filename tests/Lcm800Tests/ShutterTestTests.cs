@@ -40,7 +40,7 @@ namespace Lcm800Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             lasers = Lcm800Laser.StartAll(LaserStandIn.LaserStandIn.FromFile(Path.Combine(dir, "lasers.txt"), 1), Port, dir);
             laser = lasers.Single();
-            meter = PowerMeter.StartAll(lasers, MeterPort, 1).Single();
+            meter = PowerMeter.StartAll(lasers, new Lcm4200Laser[0], MeterPort, 1).Single();
             laserPort = Settings["LaserPort"];
             Settings["LaserPort"] = Port;
             if (clsMainControl.tcpClient != null) clsMainControl.tcpClient.Close();
