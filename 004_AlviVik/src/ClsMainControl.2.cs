@@ -94,6 +94,8 @@ namespace AlviVik {
             autoReadConstParaList.Add(GetSingleReadBuffer(0x3E, 0x040003));
             autoReadConstParaList.Add(GetSingleReadBuffer(0x3B, 0x070081));
             autoReadConstParaList.Add(GetSingleReadBuffer(0x3E, 0x070005));
+            autoReadConstParaList.Add(GetSingleReadBuffer(0x3E, 0x0600A0));
+            autoReadConstParaList.Add(GetSingleReadBuffer(0x3D, 0x040082));
         }
 
         /// <summary>

@@ -202,7 +202,7 @@ namespace AlviVik
             foreach (MODE mode in Enum.GetValues(typeof(MODE)))
             {
                 RadioButton rb = new RadioButton();
-                rb.Text = clsMainControl.GetLang((LANG_NAME)Enum.Parse(typeof(LANG_NAME), "Main_Msg_" + mode.ToString().Replace("_Mode", "")));
+                rb.Text = clsMainControl.GetModeName(mode);
                 rb.SetBounds(40, y, 300, 26);
                 rb.Checked = mode == SelectedMode;
                 MODE m = mode;

@@ -155,6 +155,7 @@ namespace AlviVik
         {
             FormMode f = new FormMode();
             f.ShowDialog();
+            ShowMode();
         }
 
         /// <summary>

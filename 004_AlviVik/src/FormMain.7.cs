@@ -27,7 +27,8 @@ namespace AlviVik
         /// </summary>
         private void tmr_ShowState_Tick(object sender, EventArgs e)
         {
-            bool bConnected = clsMainControl.bTcpClientConnected || (clsMainControl.udpClient != null && clsMainControl.udpClient.Client != null);
+            // UDP: connected while the laser has answered within the last four poll cycles
+            bool bConnected = clsMainControl.bTcpClientConnected || (clsMainControl.udpClient != null && (DateTime.Now - clsMainControl.lastRecTime).TotalMilliseconds < 2000);
             lblLaserIPValue.Text = clsMainControl.sLaserIP;
             lblConnStateValue.Text = clsMainControl.GetLang(bConnected ? LANG_NAME.Main_Msg_Connected : LANG_NAME.Main_Msg_NotConnected);
             lblSoftType.Text = clsMainControl.laserType.ToString();
@@ -56,6 +57,9 @@ namespace AlviVik
             lblPowerValue.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CurrentLaserPowerPower);
             lblPowerPercentVaule.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.SetPowerPercent);
             lblLaserTempValue.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.MachineInternalTemperature);
+            string sSoftwareVersion = clsMainControl.GetParaValue(0x3D, (int)IPC_ID.SoftwareVersion), sHardwareVersion = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.MCUVersion);
+            lblSoftwareVersionValue.Text = sSoftwareVersion == "" ? "-" : sSoftwareVersion;
+            lblHardwareVersionValue.Text = sHardwareVersion == "" ? "-" : sHardwareVersion;
 
             tbLaserCurrentWaterFlow1.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow1);
             tbLaserCurrentWaterFlow2.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow2);
@@ -68,6 +72,17 @@ namespace AlviVik
             tbPowerOnTimeToday.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTodayPowerOnTime);
             tbLaserOnTime.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTotalLaserOnTime);
             tbLaserOnTimeToday.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTodayLaserOnTime);
+        }
+
+        /// <summary>
+        /// 表头显示当前模式；模块状态页只在服务模式（调试、演示）显示
+        /// </summary>
+        private void ShowMode()
+        {
+            lblMode.Text = clsMainControl.GetModeName(clsMainControl.mode);
+            tabItemModuleState.Visible = clsMainControl.mode == MODE.Debug_Mode || clsMainControl.mode == MODE.Demo_Mode;
+            if (!tabItemModuleState.Visible && tabControl.SelectedTab == tabItemModuleState)
+                tabControl.SelectedTab = tabItemMain;
         }
 
         private static bool Bit(uint word, int bit)

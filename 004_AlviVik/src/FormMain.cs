@@ -101,7 +101,10 @@ namespace AlviVik
                 // The process count includes this instance, so a count above 1 means another copy
                 // is running. The handle kept is from the last other process whose name matches,
                 // and it is used to bring that window forward.
-                if (thisProc[i].ProcessName.StartsWith("Obvevia LCM"))//进程名字
+                string name;
+                try { name = thisProc[i].ProcessName; }
+                catch (InvalidOperationException) { continue; }    // ended since the list was taken
+                if (name.StartsWith("Obvevia LCM"))//进程名字
                 {
                     processCnt++;
                     if (thisProc[i].Id != currentId)
@@ -362,6 +365,7 @@ namespace AlviVik
                     MultiLanguage.LoadAll(item);
                 }
             }
+            ShowMode();
 
 
         }

@@ -55,6 +55,7 @@ namespace AlviVik
         public static TcpClient tcpClient;
         public static bool bTcpClientConnected = false;
         public static UdpClient udpClient;
+        public static DateTime lastRecTime;
         public static bool bSaveCommData = false;
 
         public static Thread readStateThread;
@@ -307,7 +308,6 @@ namespace AlviVik
             switch (autoReadType)
             {
                 case AUTO_READ_TYPE.Type_Main:
-                    list.Add(GetSingleReadBuffer(0x3E, (int)MASTER_ID.MachineInternalTemperature));
                     list.Add(GetSingleReadBuffer(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow1));
                     list.Add(GetSingleReadBuffer(0x3E, (int)MASTER_ID.FiberCurrentWaterFlow));
                     list.Add(GetSingleReadBuffer(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow2));
@@ -501,6 +501,7 @@ namespace AlviVik
                     }
                     if (n == 0 && socket.ProtocolType == ProtocolType.Tcp)
                         break;
+                    lastRecTime = DateTime.Now;
                     string text = Encoding.ASCII.GetString(buffer, 0, n);
                     if (bSaveCommData)
                         LogHelper.WriteDataLog("Rec:" + text);
@@ -726,6 +727,14 @@ namespace AlviVik
             if (!DataBuffer.TryGetValue(GetParaKey(addr, para), out info) || info.readByts == null)
                 return "";
             return FormatValue(info, info.readByts);
+        }
+
+        /// <summary>
+        /// 模式名称（Main_Msg_Monitor … Main_Msg_Demo）
+        /// </summary>
+        public static string GetModeName(MODE mode)
+        {
+            return GetLang((LANG_NAME)Enum.Parse(typeof(LANG_NAME), "Main_Msg_" + mode.ToString().Replace("_Mode", "")));
         }
 
         public static double GetNumParaValue(int addr, int para)

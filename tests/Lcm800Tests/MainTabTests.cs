@@ -192,20 +192,39 @@ namespace Lcm800Tests
         }
 
         [Fact]
-        public void TheHeaderFollowsTheLasersValues()
+        public void TheHeaderFollowsTheLasersValuesOnAnyTab()
         {
             Lcm800Laser laser = Connect("CS801");
+            clsMainControl.autoReadType = AUTO_READ_TYPE.Type_Alarm;
+            clsMainControl.bUpdateReadStateList = true;
             lock (laser.Values)
             {
                 laser.Values["063E00A6"] = 1234;
                 laser.Values["063E00A0"] = 31.5;
                 laser.Values["003E0086"] = 55;
+                laser.Values["043D0082"] = 20240601;
+                laser.Values["043E0087"] = 20240315;
                 laser.Values[Lcm800Laser.State1] = 1 << 11;
             }
             Poll();
-            Assert.Equal(new[] { "1234", "31.5", "55" }, new[] { Text("lblPowerValue"), Text("lblLaserTempValue"), Text("lblPowerPercentVaule") });
+            clsMainControl.autoReadType = AUTO_READ_TYPE.Type_Main;
+            clsMainControl.bUpdateReadStateList = true;
+            Assert.Equal(new[] { "1234", "31.5", "55", "20240601", "20240315" }, new[] { Text("lblPowerValue"), Text("lblLaserTempValue"),
+                Text("lblPowerPercentVaule"), Text("lblSoftwareVersionValue"), Text("lblHardwareVersionValue") });
             Assert.Equal(Color.LimeGreen, Field<PictureBox>(form, "pbPower").BackColor);
             Assert.Equal(Color.Gray, Field<PictureBox>(form, "pbReady").BackColor);
+        }
+
+        [Fact]
+        public void UdpIsConnectedOnlyWhileTheLaserAnswers()
+        {
+            Lcm800Laser laser = Connect("CS801");
+            Poll();
+            Assert.Equal("已连接", Text("lblConnStateValue"));
+            laser.Stop();
+            Thread.Sleep(2100);     // four poll cycles without an answer
+            Call(form, "tmr_ShowState_Tick");
+            Assert.Equal("未连接", Text("lblConnStateValue"));
         }
 
         [Fact]

@@ -259,12 +259,18 @@ namespace Lcm800Tests
         }
 
         [Fact]
-        public void ModeSetsTheProgramsMode()
+        public void ModeSetsTheProgramsModeItsCaptionAndTheModuleStateTab()
         {
-            Messages(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "调试模式").Checked = true; Click(f, "确定"); });
+            Func<string, string, List<string>> choose = (mode, button) => Messages(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == mode).Checked = true; Click(f, button); });
+            choose("调试模式", "确定");
             Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
-            Messages(() => Call(form, "pbSelectMode_Click"), f => { All(f).OfType<RadioButton>().Single(r => r.Text == "监控模式").Checked = true; Click(f, "取消"); });
+            Assert.Equal("调试模式", Field<Label>(form, "lblMode").Text);
+            Assert.True(Field<DevComponents.DotNetBar.TabItem>(form, "tabItemModuleState").Visible);
+            choose("监控模式", "取消");
             Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
+            choose("控制模式", "确定");
+            Assert.Equal("控制模式", Field<Label>(form, "lblMode").Text);
+            Assert.False(Field<DevComponents.DotNetBar.TabItem>(form, "tabItemModuleState").Visible);
         }
 
         [Fact]
