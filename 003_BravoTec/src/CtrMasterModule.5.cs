@@ -55,8 +55,8 @@ namespace BravoTec
         {
             // Command 0x3f is sent with no payload and a length of 0.
             string str = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x3f, null, 0);
-            clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
             clsMainControl.bRecReadLaserModel = false;
+            clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(str));
             // The same one-second poll as the set command. On timeout the text box keeps its old
             // content and a failure message is shown.
             for (int i = 0; i < 100; i++)

@@ -15,7 +15,7 @@ using static TestSupport.FormDriver;
 namespace Lcm4200Tests
 {
     /// <summary>The master page, the power pages and the licence dialog against the CS4200 stand-in, on loopback.</summary>
-    public class LinkTests
+    public class LinkTests : IDisposable
     {
         private const int Port = 9271, MeterPort = 9272;
         private static readonly Lcm4200Laser Laser;
@@ -43,6 +43,13 @@ namespace Lcm4200Tests
             Wait(() => Obvevia_DLL.CommonThread.isConnect);
             Wait(() => clsMainControl.bRecReadSystemInfo); // the reads of the laser's information that the connection starts
             Thread.Sleep(300);
+        }
+
+        /// <summary>Each test's page goes with the test: a heap of live pages can crash Mono when it unloads the test domain.</summary>
+        public void Dispose()
+        {
+            if (clsMainControl.ctrMasterModule != null) clsMainControl.ctrMasterModule.Dispose();
+            clsMainControl.ctrMasterModule = null;
         }
 
         private static void Wait(Func<bool> done)
@@ -234,7 +241,7 @@ namespace Lcm4200Tests
             string file = Path.Combine(Application.StartupPath, "Log_LCM4200", "CommData_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
             File.Delete(file);
             Call(page, "myBtnSaveCommData_Click");
-            Call(page, "btnReadLaserModel_Click");
+            Assert.Empty(Messages(() => Call(page, "btnReadLaserModel_Click")));
             Call(page, "myBtnSaveCommData_Click");
             string[] lines = File.ReadAllLines(file);
             Assert.Contains(lines, l => l.Contains("Send:@FFFF3F0000"));
@@ -285,7 +292,7 @@ namespace Lcm4200Tests
             Assert.Equal(Msg(TITLE_NAME.MasterModule_Msg_SetSuccess), Modal(() => Call(page, "btnSetLaserModel_Click")).text);
             Assert.Equal("CS4200-QCW", Laser.Model);
             Field<TextBox>(page, "tbLaserModel").Text = "";
-            Call(page, "btnReadLaserModel_Click");
+            Assert.Empty(Messages(() => Call(page, "btnReadLaserModel_Click")));
             Assert.Equal("CS4200-QCW", Field<TextBox>(page, "tbLaserModel").Text);
 
             DateTimePicker clock = Field<DateTimePicker>(page, "dtpSetLaserTime");
