@@ -69,7 +69,6 @@ namespace LaserStandIn
             Values[0x0430000F] = uint.Parse(laser.SN); // the machine code
         }
 
-        /// <summary>Plays every CS4200 of the stand-in on the given UDP port; the tables come from dir.</summary>
         /// <summary>The power meter's "centre,ring" in W: while emission is enabled (bit 26 of 0x073E0005) the laser power set (0x043E0004) times factor, else 0; the ring 0.</summary>
         public string MeterReading(double factor)
         {
@@ -77,6 +76,7 @@ namespace LaserStandIn
                 return string.Format(CultureInfo.InvariantCulture, "{0:0.#},0", ((Values[SwitchWord] >> 26) & 1) == 1 ? Values[LaserPower] * factor : 0);
         }
 
+        /// <summary>Plays every CS4200 of the stand-in on the given UDP port; the tables come from dir.</summary>
         public static List<Lcm4200Laser> StartAll(LaserStandIn s, int port, string dir)
         {
             List<Lcm4200Laser> list = s.Lasers.Where(l => l.LaserType == "CS4200").Select(l => new Lcm4200Laser(l, dir)).ToList();
