@@ -170,7 +170,7 @@ namespace AlviVik
             uint online32H = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SlaveControlOnline32H);
             foreach (MODULE_ID id in clsMainControl.ModuleBuffer.Keys)
             {
-                string name = id.ToString().Replace("Dehumidity", "DehumidityModule");
+                string name = id.ToString().Replace("Dehumidity", "DehumidityModule").Replace("RingSpotControl", "RingSpot");
                 Control[] pb = tabCtrModuleState.Controls.Find("pbState" + name, true);
                 if (pb.Length == 0)
                     continue;

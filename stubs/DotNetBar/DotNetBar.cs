@@ -160,13 +160,23 @@ namespace DevComponents.DotNetBar
         public string Text
         {
             get { return text; }
-            set { text = value ?? ""; Owner?.RefreshHeader(); }
+            set
+            {
+                if (text == (value ?? "")) return;
+                text = value ?? "";
+                Owner?.RefreshHeader();
+            }
         }
 
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; Owner?.RefreshHeader(); }
+            set
+            {
+                if (visible == value) return;
+                visible = value;
+                Owner?.RefreshHeader();
+            }
         }
     }
 

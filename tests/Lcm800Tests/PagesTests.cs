@@ -237,6 +237,12 @@ namespace Lcm800Tests
             Assert.Equal(0x1B, laser.Get("073E0001"));
             Assert.Equal(new[] { "参数没有修改" }, Messages(() => Call(form, "btnSetModuleState_Click")));
 
+            // A module of the high online word: the ring-spot lamp follows bit 23 (MODULE_ID 55).
+            Assert.Equal(System.Drawing.Color.LimeGreen, Field<PictureBox>(form, "pbStateRingSpot").BackColor);
+            Put("073E0101", 0x48000000);
+            Assert.Equal(new[] { "读取成功" }, Messages(() => Call(form, "btnReadModuleState_Click")));
+            Assert.Equal(System.Drawing.Color.Gray, Field<PictureBox>(form, "pbStateRingSpot").BackColor);
+
             Call(form, "pbParaOpticalModule_Click", Field<PictureBox>(form, "pbParaOpticalModule3"));
             Assert.Equal(Field<DevComponents.DotNetBar.TabItem>(form, "tabItemModulePara"), Field<DevComponents.DotNetBar.TabControl>(form, "tabControl").SelectedTab);
             Assert.Equal(3, clsMainControl.iModuleParaAddress);
