@@ -157,7 +157,7 @@ namespace BravoTec
                     clsMainControl.SetPicBoxState(pbStateDCDC5VStatus, 62, 459393, 19, Color.Gray, Color.Green);
                     clsMainControl.SetPicBoxState(pbStateDCDCPinBreakDetectStatus, 62, 459393, 20, Color.Gray, Color.Green);
                     clsMainControl.SetPicBoxState(pbAlarmDCDC, 62, 459394, 12, Color.Gray, Color.Red);
-                    clsMainControl.SetPicBoxState(pbAlarmDCDCStatusLineBreak, 62, 459393, 13, Color.Gray, Color.Red);
+                    clsMainControl.SetPicBoxState(pbAlarmDCDCStatusLineBreak, 62, 459394, 13, Color.Gray, Color.Red);
                     // Alert lamps read word 459145 and light yellow.
                     clsMainControl.SetPicBoxState(pbACDCAlert, 62, 459145, 29, Color.Gray, Color.Yellow);
                     clsMainControl.SetPicBoxState(pbDCDCAlert, 62, 459145, 30, Color.Gray, Color.Yellow);
