@@ -623,8 +623,14 @@ namespace BravoTec
 
             // Each counter is sent as a total number of seconds. For example, 1 h 1 min 1 s gives
             // 3600 + 60 + 1 = 3661.
-            int iPowerOnSecond = iPowerOnHours * 3600 + iPowerOnMinutes * 60 + iPowerOnSeconds;
-            int iEmissionOnSecond = iEmissionOnHours * 3600 + iEmissionOnMinutes * 60 + iEmissionOnSeconds;
+            long iPowerOnSecond = iPowerOnHours * 3600L + iPowerOnMinutes * 60L + iPowerOnSeconds;
+            long iEmissionOnSecond = iEmissionOnHours * 3600L + iEmissionOnMinutes * 60L + iEmissionOnSeconds;
+            if (iPowerOnSecond < 0 || iPowerOnSecond > uint.MaxValue ||
+                iEmissionOnSecond < 0 || iEmissionOnSecond > uint.MaxValue)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_InvalidTime));
+                return;
+            }
 
             
             byte[] data = new byte[8];
