@@ -282,10 +282,14 @@ namespace GalmeBex
                 return;
             }
             // Minutes and seconds are not range-checked, so 0 h 90 min becomes 5400 s. A negative
-            // total makes Convert.ToUInt32 throw OverflowException, which this method does not
-            // catch. More than about 596523 hours overflows int before the conversion.
-            int powerOn = powerOnHours * 3600 + powerOnMinutes * 60 + powerOnSeconds;
-            int emissionOn = emissionOnHours * 3600 + emissionOnMinutes * 60 + emissionOnSeconds;
+            // total, or one past the unsigned range, is reported as a format error.
+            long powerOn = powerOnHours * 3600L + powerOnMinutes * 60L + powerOnSeconds;
+            long emissionOn = emissionOnHours * 3600L + emissionOnMinutes * 60L + emissionOnSeconds;
+            if (powerOn < 0 || powerOn > uint.MaxValue || emissionOn < 0 || emissionOn > uint.MaxValue)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.时间格式错误));
+                return;
+            }
 
             byte[] buf = new byte[8];
             byte[] powerOntemp = new byte[4];
