@@ -282,7 +282,7 @@ namespace GalmeBex
         /// <summary>
         /// Stamps setTime with the current time for every set entry known to CurrentValue.
         /// CheckSetParaResult measures recSetTime against this stamp, so this has to run before the
-        /// set frame goes out. A reply recorded before the stamp leaves its row at "-".
+        /// set frame goes out. A row that gets no reply after the stamp turns TimeOut.
         /// </summary>
         public static void InitSetParaList()
         {
@@ -2343,7 +2343,7 @@ namespace GalmeBex
                             break;
                     }
                 }
-                else if ((dataMsgTemp.recSetTime - dataMsgTemp.setTime).TotalMilliseconds > iReadParaTimeOut)
+                else if ((DateTime.Now - dataMsgTemp.setTime).TotalMilliseconds > iReadParaTimeOut)
                 {
                     setParaResult.result = "TimeOut";
                     bSetParaResultSuccess = false;
