@@ -115,6 +115,15 @@ namespace Lcm4200Tests
                 Assert.Equal(System.Drawing.Color.Gray, Field<PictureBox>(page, "pbTemp1High").BackColor);
                 Assert.NotEqual("230", clsMainControl.GetParaValue(32, 0x60091));
 
+                // The third AC/DC output on (state word bit 13) is no DC/DC line break (alarm word bit 13).
+                Field<DevComponents.DotNetBar.TabControl>(page, "tabControlMaster").SelectedTab = Field<DevComponents.DotNetBar.TabItem>(page, "tabItem_Power");
+                Put(0x073E0281, 1u << 13);
+                Wait(() => clsMainControl.GetNumParaValue(62, 459393) == 1 << 13);
+                Call(page, "tmr_ShowState_Tick");
+                Assert.Equal(System.Drawing.Color.Green, Field<PictureBox>(page, "pbStateACDC3Output").BackColor);
+                Assert.Equal(System.Drawing.Color.Gray, Field<PictureBox>(page, "pbAlarmDCDCStatusLineBreak").BackColor);
+                Put(0x073E0281, 0);
+
                 Field<TabControl>(frm, "tabMain").SelectedTab = Field<TabPage>(frm, "tabPageACDC");
                 Call(frm, "tabMain_SelectedIndexChanged");
                 Assert.Equal(AUTO_READ_TYPE.ACDC, clsMainControl.autoReadType);
@@ -308,6 +317,9 @@ namespace Lcm4200Tests
             foreach (string tb in new[] { "tbPowerOnHours", "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" })
                 Field<TextBox>(page, tb).Text = "1";
             Assert.Equal(Msg(TITLE_NAME.MasterModule_Msg_SetSuccess), Modal(() => Call(page, "btnSetLaserUseTime_Click")).text);
+            Assert.Equal(3661u, Laser.Values[Lcm4200Laser.PowerOnTime]);
+            Field<TextBox>(page, "tbPowerOnHours").Text = "-1";
+            Assert.Equal(Msg(TITLE_NAME.MasterModule_Msg_InvalidTime), Modal(() => Call(page, "btnSetLaserUseTime_Click")).text);
             Assert.Equal(3661u, Laser.Values[Lcm4200Laser.PowerOnTime]);
             clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_SYSTEM;
             Wait(() => clsMainControl.GetNumParaValue(62, 262819) == 3661);
