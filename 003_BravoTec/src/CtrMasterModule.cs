@@ -5,7 +5,7 @@ using System.Management;
 
 using myComponent;
 using MyStruct;
-using BinarySerialize;
+using BinarySerialization;
 
 namespace BravoTec
 {

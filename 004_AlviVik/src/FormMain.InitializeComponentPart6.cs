@@ -5,7 +5,7 @@ namespace AlviVik
     using System.Security.Cryptography;
     using System.Windows.Forms;
 
-    using BinarySerialize;
+    using BinarySerialization;
     using DevComponents.DotNetBar;
     using log4net;
     using log4net.Appender;
