@@ -1,5 +1,5 @@
 // Stand-in for the maker's Obvevia_DLL library, which is not in the repo. It is not that library:
-// it is written from its callers in 005_GalmeBex (clsMainControl, FrmLicense) and carries only
+// it is written from its callers in GalmeBex (clsMainControl, FrmLicense) and carries only
 // the members they use. Frame layout (text, one frame per datagram):
 //   '@' AAAA CC LLLL DD.. SS CR LF   (hex digits, upper case)
 //   AAAA address, CC command, LLLL data length, DD data bytes, SS low byte of the sum of the

@@ -19,7 +19,7 @@ namespace Lcm4200Tests
         private static string FindRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "005_GalmeBex"))) dir = Path.GetDirectoryName(dir);
+            while (!Directory.Exists(Path.Combine(dir, "GalmeBex"))) dir = Path.GetDirectoryName(dir);
             return dir;
         }
 
@@ -27,7 +27,7 @@ namespace Lcm4200Tests
         {
             if (clsMainControl.languageList.Count > 0) return;
             clsMainControl.InitLanguageList();
-            string xml = Path.Combine(Root, "005_GalmeBex", "Param_LCM4200.xml");
+            string xml = Path.Combine(Root, "GalmeBex", "Param_LCM4200.xml");
             clsMainControl.ParamList = clsMainControl.LoadParam(xml);
             clsMainControl.BitParamList = clsMainControl.LoadBitParam(xml);
             clsMainControl.InitParamDictionary();
@@ -38,8 +38,8 @@ namespace Lcm4200Tests
         public void EveryCaptionTheScreensShowHasChineseAndEnglishText()
         {
             InitOnce();
-            var files = Directory.GetFiles(Path.Combine(Root, "003_BravoTec", "src"), "*.cs").Concat(new[] { "FrmMain.cs", "FrmLicense.cs",
-                "FormReadParaResult.cs", "FormSetParaDetail.cs" }.Select(f => Path.Combine(Root, "005_GalmeBex", "src", f)));
+            var files = Directory.GetFiles(Path.Combine(Root, "BravoTec", "src"), "*.cs").Concat(new[] { "FrmMain.cs", "FrmLicense.cs",
+                "FormReadParaResult.cs", "FormSetParaDetail.cs" }.Select(f => Path.Combine(Root, "GalmeBex", "src", f)));
             var shown = files.SelectMany(f => Regex.Matches(File.ReadAllText(f), @"TITLE_NAME\.(\w+)").Cast<Match>())
                 .Select(m => (TITLE_NAME)Enum.Parse(typeof(TITLE_NAME), m.Groups[1].Value)).Distinct().ToList();
             Assert.True(shown.Count > 150);
