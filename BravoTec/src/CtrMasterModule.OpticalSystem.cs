@@ -221,8 +221,8 @@ namespace BravoTec
 
             // Both of these parameters are always queued with the fixed value 11. Nothing on
             // screen sets them.
-            clsMainControl.SetValuePara((double)(11), 0x3e, 0x40015);
-            clsMainControl.SetValuePara((double)(11), 0x3e, 0x40115);
+            clsMainControl.SetValuePara(11, 0x3e, 0x40015);
+            clsMainControl.SetValuePara(11, 0x3e, 0x40115);
 
             // The detail list is built only after every queue call has run. An empty list means
             // nothing needs sending, so the user is told there is no change instead of getting an

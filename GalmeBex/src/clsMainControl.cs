@@ -331,8 +331,8 @@ namespace GalmeBex
                         // readByts.
                         dataMsg.setByts = new byte[4];
                         dataMsg.readByts = new byte[4];
-                        dataMsg.recReadDataType = (byte)(0);
-                        dataMsg.recSetDataType = (byte)(0);
+                        dataMsg.recReadDataType = 0;
+                        dataMsg.recSetDataType = 0;
                         dataMsg.bReadFromFile = false;
                         dataMsg.ChName = param.ChName;
                         dataMsg.EnName = param.EnName;
@@ -2281,7 +2281,7 @@ namespace GalmeBex
                 byte[] combination2 = DataHelper.GetMultiReadBuffer(parabytelist);
                 // iCommAddress is narrowed to UInt16. 65535 fits exactly, while larger values
                 // would wrap. 0x31 is the same command byte GetCmd uses for read frames.
-                string sendMsgqueue1 = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x31, combination2, combination2.Length);
+                string sendMsgqueue1 = DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, combination2, combination2.Length);
                 SendDataByClient(Encoding.UTF7.GetBytes(sendMsgqueue1));
             }
         }
@@ -2375,7 +2375,7 @@ namespace GalmeBex
                 if (AutoReadConstParaList.Count > 0)
                 {
                     byte[] combination1 = DataHelper.GetMultiReadBuffer(AutoReadConstParaList);
-                    AutoStr = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x31, combination1, combination1.Length);
+                    AutoStr = DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, combination1, combination1.Length);
                 }
                 return AutoStr;
             }
@@ -2384,7 +2384,7 @@ namespace GalmeBex
                 if (ManualReadParaList.Count > 0)
                 {
                     byte[] combination1 = DataHelper.GetMultiReadBuffer(ManualReadParaList);
-                    SendStr = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x31, combination1, combination1.Length);
+                    SendStr = DataHelper.GetSendComm((UInt16)iCommAddress, 0x31, combination1, combination1.Length);
                 }
                 return SendStr;
             }
@@ -2412,24 +2412,24 @@ namespace GalmeBex
             {
                 string strsend = "";
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x3F, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x3F, null, 0);
                 // The flag is cleared before the request, not after. If a reply handler raises it,
                 // clearing after the send could erase an early reply.
                 bRecReadLaserModel = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x38, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x38, null, 0);
                 bRecReadLaserDate = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x35, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x35, null, 0);
                 bRecReadMasterSN = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x34, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x34, null, 0);
                 bRecReadSystemInfo = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
@@ -2485,12 +2485,12 @@ namespace GalmeBex
 
                 string strsend = "";
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x3D, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x3D, null, 0);
                 bRecReadLockDate = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
 
-                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, (byte)0x43, null, 0);
+                strsend = DataHelper.GetSendComm((UInt16)iCommAddress, 0x43, null, 0);
                 bRecReadLaserLockDate = false;
                 SendDataByClient(Encoding.UTF7.GetBytes(strsend));
                 System.Threading.Thread.Sleep(50);
@@ -2541,8 +2541,8 @@ namespace GalmeBex
                 {
                     DataMsg dataMsgTemp = CurrentValue[imasterID];
                     dataMsgTemp.readTime = DateTime.Now;
-                    dataMsgTemp.recReadDataType = (byte)(0);
-                    dataMsgTemp.recSetDataType = (byte)(0);
+                    dataMsgTemp.recReadDataType = 0;
+                    dataMsgTemp.recSetDataType = 0;
                     dataMsgTemp.recReadTime = new DateTime();
                     CurrentValue[imasterID] = dataMsgTemp;
                     READ_PARA_RESULT result = new READ_PARA_RESULT();
