@@ -544,12 +544,10 @@ namespace BravoTec
             // The success flag is preset before the read starts, so the value checked afterwards
             // belongs to this read rather than an earlier one.
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> listByte = new List<byte[]>();
             // A fresh list is built on every click, so the request set is always the full QCW
             // block.
-            listByte = InitReadQCWCorrectionParaList();
             // The list must be registered before ReadPara starts the read.
-            clsMainControl.InitReadParaList(listByte);
+            clsMainControl.InitReadParaList(InitReadQCWCorrectionParaList());
             clsMainControl.ReadPara();
             // This polls up to 12 times at 100 ms, about 1.2 seconds, while blocking the UI
             // thread. If the read has not finished by then, the method returns with no message and

@@ -284,9 +284,7 @@ namespace BravoTec
             // instead of the success message.
             clsMainControl.bReadParaResultSuccess = true;
 
-            List<byte[]> paraList = new List<byte[]>();
-            paraList = InitReadOpticalParaList();
-            clsMainControl.InitReadParaList(paraList);
+            clsMainControl.InitReadParaList(InitReadOpticalParaList());
 
             clsMainControl.ReadPara();
             // This loop waits at most 12 × 100 ms, about 1.2 s, for the read to complete. If it

@@ -99,9 +99,7 @@ namespace BravoTec
             // Reset before reading so that a failure from an earlier read does not carry into this
             // one. It is checked again once the result is complete.
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> lstBuffer = new List<byte[]>();
-            lstBuffer = InitReadPowerParaList();
-            clsMainControl.InitReadParaList(lstBuffer);
+            clsMainControl.InitReadParaList(InitReadPowerParaList());
             clsMainControl.ReadPara();
 
             // Polls at most 12 times, 100 ms apart, so the wait is about 1.2 s. If the result is
@@ -294,9 +292,7 @@ namespace BravoTec
         {
 
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> lstBuffer = new List<byte[]>();
-            lstBuffer = InitReadTempParaList();
-            clsMainControl.InitReadParaList(lstBuffer);
+            clsMainControl.InitReadParaList(InitReadTempParaList());
             clsMainControl.ReadPara();
 
             // Same 1.2 s limit. On timeout nothing is shown and the boxes keep their old text.
@@ -595,9 +591,7 @@ namespace BravoTec
         {
 
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> lstBuffer = new List<byte[]>();
-            lstBuffer = InitReadCorrectionParaList();
-            clsMainControl.InitReadParaList(lstBuffer);
+            clsMainControl.InitReadParaList(InitReadCorrectionParaList());
             clsMainControl.ReadPara();
 
             // Same 1.2 s limit, and the same silent return on timeout.

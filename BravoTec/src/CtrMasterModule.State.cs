@@ -345,11 +345,9 @@ namespace BravoTec
             // something clears this flag while the current read is in progress.
             clsMainControl.bReadParaResultSuccess = true;
 
-            List<byte[]> lst = new List<byte[]>();
-            lst = InitReadBasicParaList();
             // The request list must be handed over before ReadPara, which reads whatever list was
             // last set.
-            clsMainControl.InitReadParaList(lst);
+            clsMainControl.InitReadParaList(InitReadBasicParaList());
             clsMainControl.ReadPara();
 
             // Polls for the read result up to twelve times, 100 ms apart, so the click can wait
