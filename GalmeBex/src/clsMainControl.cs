@@ -270,7 +270,6 @@ namespace GalmeBex
                 int imasterID = tempReadBuffer[0] * 0x1000000 + tempReadBuffer[1] * 0x10000 + tempReadBuffer[2] * 0x100 + tempReadBuffer[3];
                 if (CurrentValue.ContainsKey(imasterID))
                 {
-                    DataMsg dataMsgTemp = CurrentValue[imasterID];
                     SET_PARA_RESULT setParaResult = new SET_PARA_RESULT();
                     setParaResult.controlID = imasterID;
                     setParaResult.result = "-";
@@ -397,7 +396,6 @@ namespace GalmeBex
                 // DCDC. Each group gets a fresh parabytelist1 so the groups do not share one list.
                 struct_AutoReadPara autoReadPara1 = new struct_AutoReadPara();
                 List<byte[]> parabytelist1 = new List<byte[]>();
-                byte[] recMsg1 = new byte[4];
 
                 autoReadPara1.autoReadType = AUTO_READ_TYPE.PROGRAM;
                 parabytelist1 = new List<byte[]>();
@@ -2239,7 +2237,6 @@ namespace GalmeBex
             // Replaces ManualReadParaList with reads of every parameter whose ParaType is exactly
             // "Parm". Code still holding the old list keeps the old contents.
             ManualReadParaList = new List<byte[]>();
-            byte[] recMsg = new byte[4];
             if (ParamList.Count > 0)
             {
                 foreach (Variable_Param param in ParamList)
@@ -2247,8 +2244,7 @@ namespace GalmeBex
                     if (param.ParaType == "Parm")
                     {
                         // Under the MasterID the parameter declares. ID is hexadecimal.
-                        recMsg = DataHelper.GetSingleReadBuffer(Convert.ToInt32(param.MasterID, 16), Convert.ToInt32(param.ID, 16));
-                        ManualReadParaList.Add(recMsg);
+                        ManualReadParaList.Add(DataHelper.GetSingleReadBuffer(Convert.ToInt32(param.MasterID, 16), Convert.ToInt32(param.ID, 16)));
                     }
                 }
             }
