@@ -18,7 +18,7 @@ namespace AlviVik
             InitializeComponent();
         }
 
-        FtpWebRequest reqCpuFTP = null;
+        FtpWebRequest reqListFTP = null;
         FtpWebResponse response = null;
 
         private void tmr_ShowState_Tick(object sender, EventArgs e)
@@ -58,11 +58,11 @@ namespace AlviVik
             {
                 string strPath = "";
                 strPath = "ftp://FTP_USER:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/rundata/" + cbxYear.Text + "/" + cbxMonth.Text;
-                reqCpuFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(strPath));
-                reqCpuFTP.UseBinary = true;
-                reqCpuFTP.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
-                reqCpuFTP.Method = WebRequestMethods.Ftp.ListDirectory;
-                response = (FtpWebResponse)reqCpuFTP.GetResponse();
+                reqListFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(strPath));
+                reqListFTP.UseBinary = true;
+                reqListFTP.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+                reqListFTP.Method = WebRequestMethods.Ftp.ListDirectory;
+                response = (FtpWebResponse)reqListFTP.GetResponse();
             }
             catch (Exception ex)
             {
@@ -100,11 +100,11 @@ namespace AlviVik
             {
                 string strPath = "";
                 strPath = "ftp://FTP_USER:FTP_PASSWORD@" + clsMainControl.sLaserIP + "/event/" + cbxYear.Text + "/" + cbxMonth.Text;
-                reqCpuFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(strPath));
-                reqCpuFTP.UseBinary = true;
-                reqCpuFTP.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
-                reqCpuFTP.Method = WebRequestMethods.Ftp.ListDirectory;
-                response = (FtpWebResponse)reqCpuFTP.GetResponse();
+                reqListFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri(strPath));
+                reqListFTP.UseBinary = true;
+                reqListFTP.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+                reqListFTP.Method = WebRequestMethods.Ftp.ListDirectory;
+                response = (FtpWebResponse)reqListFTP.GetResponse();
             }
             catch (Exception ex)
             {

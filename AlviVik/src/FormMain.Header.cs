@@ -20,36 +20,36 @@ namespace AlviVik
             // does not re-enter this handler and cascade back.
             if (lblTitlePowerPercent.Checked && tbControlPowerPercent.Focused)
             {// 是百分比模式就改变数值
-                float fPox = 0;
+                float fPercent = 0;
 
                 // Partial or empty input such as "" or "-" fails to parse and leaves the slider,
                 // bar and watt box unchanged until the text is valid.
-                if (!float.TryParse(tbControlPowerPercent.Text, out fPox))
+                if (!float.TryParse(tbControlPowerPercent.Text, out fPercent))
                 {
                     return;
                 }
-                if (fPox < 0)
+                if (fPercent < 0)
                 {
                     return;
                 }
 
                 // Writing "100" back re-raises TextChanged while still focused; the second pass
                 // parses 100 and goes through the normal path.
-                if(fPox > 100)
+                if(fPercent > 100)
                 {
                     tbControlPowerPercent.Text = "100";
-                    fPox = 100;
+                    fPercent = 100;
                 }
 
                 // The slider works in tenths of a percent, so 37.5% becomes 375 and 100% becomes
                 // 1000.
-                sliderPower.Value = (int)(fPox * 10);
+                sliderPower.Value = (int)(fPercent * 10);
                 // The bar width is a share of the full-scale panel width, e.g. 50% of a 300 px
                 // panel gives 150 px.
-                this.pPowerPercentValue.Width = (int)(fPox * this.pPowerPercentMax.Width / 100);
+                this.pPowerPercentValue.Width = (int)(fPercent * this.pPowerPercentMax.Width / 100);
                 // Watts are truncated toward zero here, while the slider handler rounds with "f0",
                 // so the same percent can show different watts.
-                tbControlPowerValue.Text = ((int)(fPox * iMaxPower / 100)).ToString();
+                tbControlPowerValue.Text = ((int)(fPercent * iMaxPower / 100)).ToString();
             }
         }
 
@@ -62,13 +62,13 @@ namespace AlviVik
                 // drives the slider instead.
                 if (lblTitlePowerPercent.Checked)
                 {// 是百分比模式就改变数值
-                    float fPox = 0;
-                    fPox = (float)sliderPower.Value / 10;
+                    float fPercent = 0;
+                    fPercent = (float)sliderPower.Value / 10;
                     // "f0" rounds to whole percent, so a slider value of 375 shows as "38" even
                     // though the bar uses 37.5.
-                    tbControlPowerPercent.Text = fPox.ToString("f0");
-                    this.pPowerPercentValue.Width = (int)(fPox * this.pPowerPercentMax.Width / 100);
-                tbControlPowerValue.Text = ((fPox) *iMaxPower / 100).ToString("f0");
+                    tbControlPowerPercent.Text = fPercent.ToString("f0");
+                    this.pPowerPercentValue.Width = (int)(fPercent * this.pPowerPercentMax.Width / 100);
+                tbControlPowerValue.Text = ((fPercent) *iMaxPower / 100).ToString("f0");
             }
         }
 
@@ -82,33 +82,33 @@ namespace AlviVik
             // feed back here.
             if (lblTitlePowerValue.Checked && tbControlPowerValue.Focused)
             {// 是W模式就改变数值
-                float fPox = 0;
-                float fValue = 0;
+                float fPower = 0;
+                float fPercent = 0;
 
-                if (!float.TryParse(tbControlPowerValue.Text, out fPox))
+                if (!float.TryParse(tbControlPowerValue.Text, out fPower))
                 {
                     return;
                 }
 
-                if (fPox < 0)
+                if (fPower < 0)
                 {
                     return;
                 }
 
                 // Clamps to the laser's rated maximum; the rewritten text fires this handler again
                 // and is accepted on that pass.
-                if(fPox > iMaxPower)
+                if(fPower > iMaxPower)
                 {
-                    fPox = iMaxPower;
+                    fPower = iMaxPower;
                     tbControlPowerValue.Text = iMaxPower.ToString();
                 }
 
                 // Converts watts to percent, e.g. 1500 W of a 3000 W laser gives 50, so the slider
                 // moves to 500.
-                fValue = fPox * 100 / iMaxPower;
-                tbControlPowerPercent.Text = fValue.ToString("f0");
-                sliderPower.Value = (int)(fValue * 10);
-                this.pPowerPercentValue.Width = (int)(fValue * this.pPowerPercentMax.Width / 100);
+                fPercent = fPower * 100 / iMaxPower;
+                tbControlPowerPercent.Text = fPercent.ToString("f0");
+                sliderPower.Value = (int)(fPercent * 10);
+                this.pPowerPercentValue.Width = (int)(fPercent * this.pPowerPercentMax.Width / 100);
             }
         }
 

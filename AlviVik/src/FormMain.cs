@@ -93,22 +93,22 @@ namespace AlviVik
         {
             //判断是否已有程序在运行一、判断
             int processCnt = 0;
-            Process[] thisProc = Process.GetProcesses();
-            IntPtr MyWindow = IntPtr.Zero;
+            Process[] allProcesses = Process.GetProcesses();
+            IntPtr otherWindow = IntPtr.Zero;
             int currentId = Process.GetCurrentProcess().Id;
-            for (int i = 0; i < thisProc.Count(); i++)
+            for (int i = 0; i < allProcesses.Count(); i++)
             {
                 // The process count includes this instance, so a count above 1 means another copy
                 // is running. The handle kept is from the last other process whose name matches,
                 // and it is used to bring that window forward.
                 string name;
-                try { name = thisProc[i].ProcessName; }
+                try { name = allProcesses[i].ProcessName; }
                 catch (InvalidOperationException) { continue; }    // ended since the list was taken
                 if (name.StartsWith("Obvevia LCM"))//进程名字
                 {
                     processCnt++;
-                    if (thisProc[i].Id != currentId)
-                        MyWindow = thisProc[i].MainWindowHandle;
+                    if (allProcesses[i].Id != currentId)
+                        otherWindow = allProcesses[i].MainWindowHandle;
                 }
             }
             //二、如果有则弹出提示，程序退出
@@ -116,8 +116,8 @@ namespace AlviVik
             {
                 // 61488 is sent as the wParam of WM_SYSCOMMAND to the other instance's main window
                 // before switching to it.
-                SendMessage(MyWindow, WM_SYSCOMMAND, new IntPtr(61488), IntPtr.Zero);
-                SwitchToThisWindow(MyWindow, true);
+                SendMessage(otherWindow, WM_SYSCOMMAND, new IntPtr(61488), IntPtr.Zero);
+                SwitchToThisWindow(otherWindow, true);
                 MessageBox.Show("已有一个程序正在运行");
                 // Several exit calls are chained so that this instance ends inside Load.
                 // Environment.Exit(0) terminates the process even if the earlier calls leave

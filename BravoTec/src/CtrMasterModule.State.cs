@@ -305,14 +305,14 @@ namespace BravoTec
                 case AUTO_READ_TYPE.TYPE_SYSTEM:
                     // Both counters are read as whole numbers of seconds for the time display
                     // below.
-                    int t0 = clsMainControl.GetNumParaValue(62, 262819);
-                    int t1 = clsMainControl.GetNumParaValue(62, 262820);
+                    int iPowerOnTime = clsMainControl.GetNumParaValue(62, 262819);
+                    int iLaserOnTime = clsMainControl.GetNumParaValue(62, 262820);
 
                     // Both counters are seconds, split into hours, minutes and seconds. Hours are
                     // not wrapped at 24 and are padded only to two digits: 3725 gives "01:02:05",
                     // 90061 gives "25:01:01", and 360000 gives "100:00:00".
-                    tbPowerOnTime.Text = (t0 / 3600).ToString().PadLeft(2, '0') + ":" + ((t0 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (t0 % 60).ToString().PadLeft(2, '0');
-                    tbLaserOnTime.Text = (t1 / 3600).ToString().PadLeft(2, '0') + ":" + ((t1 / 60) % 60).ToString().PadLeft(2, '0') + ":" + (t1 % 60).ToString().PadLeft(2, '0');
+                    tbPowerOnTime.Text = (iPowerOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((iPowerOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iPowerOnTime % 60).ToString().PadLeft(2, '0');
+                    tbLaserOnTime.Text = (iLaserOnTime / 3600).ToString().PadLeft(2, '0') + ":" + ((iLaserOnTime / 60) % 60).ToString().PadLeft(2, '0') + ":" + (iLaserOnTime % 60).ToString().PadLeft(2, '0');
                     break;
             }
 

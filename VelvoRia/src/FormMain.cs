@@ -202,22 +202,22 @@ namespace VelvoRia
         {
             // Unlike ShowPageContent, an empty list counts as one page here. The check below then
             // compares 0 with 0 and never advances.
-            int iPage = 0;
+            int iPageCount = 0;
             if (clsMainControl.laserList.Count() == 0)
             {
-                iPage = 1;
+                iPageCount = 1;
             }
             else if (clsMainControl.laserList.Count() % 6 == 0)
             {
-                iPage = clsMainControl.laserList.Count() / 6;
+                iPageCount = clsMainControl.laserList.Count() / 6;
             }
             else
             {
-                iPage = clsMainControl.laserList.Count() / 6 + 1;
+                iPageCount = clsMainControl.laserList.Count() / 6 + 1;
             }
 
-            // Stops on the last page; iSelectPage stays within 0 to iPage-1.
-            if (clsMainControl.iSelectPage < iPage - 1)
+            // Stops on the last page; iSelectPage stays within 0 to iPageCount-1.
+            if (clsMainControl.iSelectPage < iPageCount - 1)
             {
                 clsMainControl.iSelectPage++;
             }
@@ -233,29 +233,29 @@ namespace VelvoRia
         {
             // Ceiling of count/6. Example: 13 units give 3 pages, 12 give 2, and an empty list
             // gives 0.
-            int iPage = 0;
+            int iPageCount = 0;
             if(clsMainControl.laserList.Count() == 0)
             {
-                iPage = 0;
+                iPageCount = 0;
             }
             else if(clsMainControl.laserList.Count() % 6 == 0)
             {
-                iPage = clsMainControl.laserList.Count() / 6;
+                iPageCount = clsMainControl.laserList.Count() / 6;
             }
             else
             {
-                iPage = clsMainControl.laserList.Count() / 6 + 1;
+                iPageCount = clsMainControl.laserList.Count() / 6 + 1;
             }
 
             // Keeps iSelectPage valid after the list shrinks. Math.Max makes the floor page 0 when
             // the list is empty.
-            if (clsMainControl.iSelectPage > Math.Max(iPage, 1) - 1)
+            if (clsMainControl.iSelectPage > Math.Max(iPageCount, 1) - 1)
             {
-                clsMainControl.iSelectPage = Math.Max(iPage, 1) - 1;
+                clsMainControl.iSelectPage = Math.Max(iPageCount, 1) - 1;
             }
 
             // Page display counts from 1 and never shows 0 pages, so an empty list reads "1/1".
-            lblPresentPage.Text = (clsMainControl.iSelectPage + 1).ToString() + "/" + Math.Max(iPage,1).ToString();
+            lblPresentPage.Text = (clsMainControl.iSelectPage + 1).ToString() + "/" + Math.Max(iPageCount,1).ToString();
 
             // The column header row is shown only when there is at least one unit.
             if(clsMainControl.laserList.Count() == 0)
@@ -275,9 +275,9 @@ namespace VelvoRia
             p5.Visible = false;
             p6.Visible = false;
 
-            // Last page. With an empty list iPage-1 is -1 while iSelectPage is 0, so neither
+            // Last page. With an empty list iPageCount-1 is -1 while iSelectPage is 0, so neither
             // branch runs and all rows stay hidden.
-            if (clsMainControl.iSelectPage == iPage - 1) //最后一页
+            if (clsMainControl.iSelectPage == iPageCount - 1) //最后一页
             {
                 // Rows on the last page: the remainder, or a full 6 when the count divides evenly.
                 // Example: 13 units leave 1 row on page 3.
@@ -292,52 +292,52 @@ namespace VelvoRia
                 }
 
                 // Checks are cumulative from row 6 down, so laserCount n shows rows 1 to n. Here
-                // (iPage-1) equals iSelectPage, so the index base is the same as in the full-page
+                // (iPageCount-1) equals iSelectPage, so the index base is the same as in the full-page
                 // branch.
                 if (laserCount > 5)
                 {
                     p6.Visible = true;
-                    lblLaserType6.Text = clsMainControl.laserList[(iPage - 1) * 6 + 5].LaserType;
-                    lblLaserSN6.Text = clsMainControl.laserList[(iPage - 1) * 6 + 5].SN;
-                    lblLaserIP6.Text = clsMainControl.laserList[(iPage - 1) * 6 + 5].IP;
+                    lblLaserType6.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 5].LaserType;
+                    lblLaserSN6.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 5].SN;
+                    lblLaserIP6.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 5].IP;
                 }
                 if (laserCount > 4)
                 {
                     p5.Visible = true;
-                    lblLaserType5.Text = clsMainControl.laserList[(iPage - 1) * 6 + 4].LaserType;
-                    lblLaserSN5.Text = clsMainControl.laserList[(iPage - 1) * 6 + 4].SN;
-                    lblLaserIP5.Text = clsMainControl.laserList[(iPage - 1) * 6 + 4].IP;
+                    lblLaserType5.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 4].LaserType;
+                    lblLaserSN5.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 4].SN;
+                    lblLaserIP5.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 4].IP;
                 }
                 if (laserCount > 3)
                 {
                     p4.Visible = true;
-                    lblLaserType4.Text = clsMainControl.laserList[(iPage - 1) * 6 + 3].LaserType;
-                    lblLaserSN4.Text = clsMainControl.laserList[(iPage - 1) * 6 + 3].SN;
-                    lblLaserIP4.Text = clsMainControl.laserList[(iPage - 1) * 6 + 3].IP;
+                    lblLaserType4.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 3].LaserType;
+                    lblLaserSN4.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 3].SN;
+                    lblLaserIP4.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 3].IP;
                 }
                 if (laserCount > 2)
                 {
                     p3.Visible = true;
-                    lblLaserType3.Text = clsMainControl.laserList[(iPage - 1) * 6 + 2].LaserType;
-                    lblLaserSN3.Text = clsMainControl.laserList[(iPage - 1) * 6 + 2].SN;
-                    lblLaserIP3.Text = clsMainControl.laserList[(iPage - 1) * 6 + 2].IP;
+                    lblLaserType3.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 2].LaserType;
+                    lblLaserSN3.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 2].SN;
+                    lblLaserIP3.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 2].IP;
                 }
                 if (laserCount > 1)
                 {
                     p2.Visible = true;
-                    lblLaserType2.Text = clsMainControl.laserList[(iPage - 1) * 6 + 1].LaserType;
-                    lblLaserSN2.Text = clsMainControl.laserList[(iPage - 1) * 6 + 1].SN;
-                    lblLaserIP2.Text = clsMainControl.laserList[(iPage - 1) * 6 + 1].IP;
+                    lblLaserType2.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 1].LaserType;
+                    lblLaserSN2.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 1].SN;
+                    lblLaserIP2.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 1].IP;
                 }
                 if (laserCount > 0)
                 {
                     p1.Visible = true;
-                    lblLaserType1.Text = clsMainControl.laserList[(iPage - 1) * 6 + 0].LaserType;
-                    lblLaserSN1.Text = clsMainControl.laserList[(iPage - 1) * 6 + 0].SN;
-                    lblLaserIP1.Text = clsMainControl.laserList[(iPage - 1) * 6 + 0].IP;
+                    lblLaserType1.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 0].LaserType;
+                    lblLaserSN1.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 0].SN;
+                    lblLaserIP1.Text = clsMainControl.laserList[(iPageCount - 1) * 6 + 0].IP;
                 }
             }
-            else if (iPage != 0)
+            else if (iPageCount != 0)
             {
                 // Any page before the last holds a full six units, so indices iSelectPage*6 to +5
                 // all exist. Example: page 2 (iSelectPage 1) shows list items 6 to 11.
