@@ -7,18 +7,18 @@ namespace AlviVik
     //XP1状态：主控（0x3E）的参数
     public class CtrXP1Status : CtrParaPage
     {
-        public CtrXP1Status() : base(0x3E) { }
+        public CtrXP1Status() : base((int)MODULE_ID.MasterControl) { }
     }
 
     //报警：主控的状态与报警字（类型 07）
     public class CtrAlarm : CtrParaPage
     {
-        public CtrAlarm() : base(0x3E) { }
+        public CtrAlarm() : base((int)MODULE_ID.MasterControl) { }
 
         protected override IEnumerable<string[]> GetRows()
         {
             lock (clsMainControl.DataBuffer)    //接收线程写入时加同一把锁
-                return clsMainControl.DataBuffer.Values.Where(p => p.iAddress == 0x3E && (p.iParaCode >> 16) == 7).ToList().Select(Row);
+                return clsMainControl.DataBuffer.Values.Where(p => p.iAddress == (int)MODULE_ID.MasterControl && (p.iParaCode >> 16) == 7).ToList().Select(Row);
         }
     }
 

@@ -33,8 +33,8 @@ namespace AlviVik
             lblConnStateValue.Text = clsMainControl.GetLang(bConnected ? LANG_NAME.Main_Msg_Connected : LANG_NAME.Main_Msg_NotConnected);
             lblSoftType.Text = clsMainControl.laserType.ToString();
 
-            uint state1 = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.CurrentState1);
-            uint state2 = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.CurrentState2);
+            uint state1 = (uint)clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState1);
+            uint state2 = (uint)clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState2);
             SetLamp(pbPower, Bit(state1, (int)MASTER_STATE1.MainPowerOn), Color.LimeGreen);
             SetLamp(pbAlarm, Bit(state1, (int)MASTER_STATE1.LaserAlarm), Color.Red);
             SetLamp(pbReady, Bit(state1, (int)MASTER_STATE1.LaserReady), Color.LimeGreen);
@@ -54,24 +54,24 @@ namespace AlviVik
             SetLamp(pbStateREMmode, Bit(state1, (int)MASTER_STATE1.REMmode), Color.LimeGreen);
             SetLamp(pbStateProgramMode, Bit(state1, (int)MASTER_STATE1.ProgramMode), Color.LimeGreen);
 
-            lblPowerValue.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CurrentLaserPowerPower);
-            lblPowerPercentVaule.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.SetPowerPercent);
-            lblLaserTempValue.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.MachineInternalTemperature);
-            string sSoftwareVersion = clsMainControl.GetParaValue(0x3D, (int)IPC_ID.SoftwareVersion), sHardwareVersion = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.MCUVersion);
+            lblPowerValue.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentLaserPowerPower);
+            lblPowerPercentVaule.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.SetPowerPercent);
+            lblLaserTempValue.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.MachineInternalTemperature);
+            string sSoftwareVersion = clsMainControl.GetParaValue((int)MODULE_ID.IndustrialComputer, (int)IPC_ID.SoftwareVersion), sHardwareVersion = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.MCUVersion);
             lblSoftwareVersionValue.Text = sSoftwareVersion == "" ? "-" : sSoftwareVersion;
             lblHardwareVersionValue.Text = sHardwareVersion == "" ? "-" : sHardwareVersion;
 
-            tbLaserCurrentWaterFlow1.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow1);
-            tbLaserCurrentWaterFlow2.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserCurrentWaterFlow2);
-            tbFiberCurrentWaterFlow.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.FiberCurrentWaterFlow);
-            tbAnalogVoltageValue.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.AnalogVoltageValue);
-            tbCurrentInternalControlFrequency.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CurrentInternalControlFrequency);
-            tbCurrentInternalControlDuty.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CurrentInternalControlDuty);
-            tbCurrentInternalControlPulseWidth.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.CurrentInternalControlPulseWidth);
-            tbPowerOnTime.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTotalPowerOnTime);
-            tbPowerOnTimeToday.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTodayPowerOnTime);
-            tbLaserOnTime.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTotalLaserOnTime);
-            tbLaserOnTimeToday.Text = clsMainControl.GetParaValue(0x3E, (int)MASTER_ID.LaserTodayLaserOnTime);
+            tbLaserCurrentWaterFlow1.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserCurrentWaterFlow1);
+            tbLaserCurrentWaterFlow2.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserCurrentWaterFlow2);
+            tbFiberCurrentWaterFlow.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.FiberCurrentWaterFlow);
+            tbAnalogVoltageValue.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.AnalogVoltageValue);
+            tbCurrentInternalControlFrequency.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentInternalControlFrequency);
+            tbCurrentInternalControlDuty.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentInternalControlDuty);
+            tbCurrentInternalControlPulseWidth.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentInternalControlPulseWidth);
+            tbPowerOnTime.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserTotalPowerOnTime);
+            tbPowerOnTimeToday.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserTodayPowerOnTime);
+            tbLaserOnTime.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserTotalLaserOnTime);
+            tbLaserOnTimeToday.Text = clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserTodayLaserOnTime);
         }
 
         /// <summary>
@@ -156,8 +156,8 @@ namespace AlviVik
         private void ReadModuleState(bool bShowMsg)
         {
             List<byte[]> readParaList = new List<byte[]>();
-            readParaList.Add(clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.SlaveControlOnline32L));
-            readParaList.Add(clsMainControl.GetSingleReadBuffer(0x3E, (int)MASTER_ID.SlaveControlOnline32H));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L));
+            readParaList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32H));
             bool bSuccess = clsMainControl.ReadParaAndWait(readParaList);
             ShowModuleState();
             if (bShowMsg)
@@ -166,8 +166,8 @@ namespace AlviVik
 
         private void ShowModuleState()
         {
-            uint online32L = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SlaveControlOnline32L);
-            uint online32H = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SlaveControlOnline32H);
+            uint online32L = (uint)clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L);
+            uint online32H = (uint)clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32H);
             foreach (MODULE_ID id in clsMainControl.ModuleBuffer.Keys)
             {
                 string name = id.ToString().Replace("Dehumidity", "DehumidityModule").Replace("RingSpotControl", "RingSpot");
@@ -192,7 +192,7 @@ namespace AlviVik
         /// </summary>
         private void btnSetModuleState_Click(object sender, EventArgs e)
         {
-            uint online32L = (uint)clsMainControl.GetNumParaValue(0x3E, (int)MASTER_ID.SlaveControlOnline32L);
+            uint online32L = (uint)clsMainControl.GetNumParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L);
             for (int i = 1; i <= 20; i++)
             {
                 bool bEnable = ((myButtonCheck)tabCtrModuleState.Controls.Find("myBtnEnableOpticalModule" + i, true)[0]).Checked;
@@ -200,7 +200,7 @@ namespace AlviVik
             }
             clsMainControl.bSetParaCondition = true;
             clsMainControl.setParaList.Clear();
-            clsMainControl.SetParaValue("0x" + online32L.ToString("X8"), 0x3E, (int)MASTER_ID.SlaveControlOnline32L);
+            clsMainControl.SetParaValue("0x" + online32L.ToString("X8"), (int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L);
             clsMainControl.InitSetParaDetailList();
             if (clsMainControl.setParaDetailList.Count == 0)
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_NoChange));

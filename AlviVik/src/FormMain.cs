@@ -762,7 +762,7 @@ namespace AlviVik
             clsMainControl.InitProgramList();
             // Command 117 requests the program list. The flag is cleared before the request is
             // sent, so only a reply to this request can set it.
-            string comm = clsMainControl.GetSendComm((UInt16)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string comm = clsMainControl.GetSendComm((UInt16)clsMainControl.GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_READ_PROGRAM_LIST, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(comm));
 
@@ -869,7 +869,7 @@ namespace AlviVik
 
             //加快刷新存储过程
             clsMainControl.InitProgramList();
-            string comm = clsMainControl.GetSendComm((UInt16)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 117, null, 0);
+            string comm = clsMainControl.GetSendComm((UInt16)clsMainControl.GetCommAddress(MSG_TYPE.PARA), clsConst.CMD_READ_PROGRAM_LIST, null, 0);
             clsMainControl.bMasterRecReadProgramList = false;
             clsMainControl.SendDataByClient(System.Text.Encoding.UTF7.GetBytes(comm));
 

@@ -325,15 +325,15 @@ namespace AlviVik
                     break;
                 case AUTO_READ_TYPE.Type_ModulePara:    //主控页面手动读写，只查询线性修正点数
                     if (iModuleParaAddress == (int)MODULE_ID.MasterControl)
-                        list.AddRange(new[] { POWER_LINEAR_CORRECTION.POINT_NUMBER, POWER_LINEAR_CORRECTION.POINT_NUMBER_QCW }.Select(p => GetSingleReadBuffer(0x3E, p)));
+                        list.AddRange(new[] { POWER_LINEAR_CORRECTION.POINT_NUMBER, POWER_LINEAR_CORRECTION.POINT_NUMBER_QCW }.Select(p => GetSingleReadBuffer((int)MODULE_ID.MasterControl, p)));
                     else
                         list.AddRange(GetModuleReadList(p => p.iAddress == iModuleParaAddress));
                     break;
                 case AUTO_READ_TYPE.Type_XP1Status:
-                    list.AddRange(GetModuleReadList(p => p.iAddress == 0x3E));
+                    list.AddRange(GetModuleReadList(p => p.iAddress == (int)MODULE_ID.MasterControl));
                     break;
                 case AUTO_READ_TYPE.Type_Alarm:
-                    list.AddRange(GetModuleReadList(p => p.iAddress == 0x3E && (p.iParaCode >> 16) == 7));
+                    list.AddRange(GetModuleReadList(p => p.iAddress == (int)MODULE_ID.MasterControl && (p.iParaCode >> 16) == 7));
                     break;
                 case AUTO_READ_TYPE.Type_BeamSwitchControl:
                     list.AddRange(GetModuleReadList(p => p.iAddress == (int)MODULE_ID.BeamSwitchControl));
