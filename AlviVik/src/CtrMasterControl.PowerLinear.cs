@@ -20,182 +20,182 @@ namespace AlviVik
             // matches neither 11 nor 32. ShowReadPowerLinearResult tests the same condition, so
             // the two methods must be changed together or the values will be shown from the wrong
             // addresses.
-            if (clsMainControl.GetNumParaValue(62, 262421) == 11 || (cbxPowerLinearMode.SelectedIndex == 1 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
+            if (clsMainControl.GetNumParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POINT_NUMBER) == 11 || (cbxPowerLinearMode.SelectedIndex == 1 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
             {
                 //原功率校准点
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262168));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_0));
                 // Neighbouring calibration points are 256 apart. For example, 262168 + 256 =
                 // 262424 for point 1, and point 10 is 262168 + 10 × 256 = 264728.
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262424));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262680));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262936));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263192));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263448));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263704));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263960));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264216));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264472));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264728));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_10));
                 //现场功率
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393241));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_0));
                 // Set power points also step by 256 from 393241. For example, point 10 is 393241 +
                 // 2560 = 395801.
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393497));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393753));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394009));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394265));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394521));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394777));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395033));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395289));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395545));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395801));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_10));
                 //现场QCW功率
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393243));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_0));
                 // Each pulsed set power point sits 2 above the set power point with the same
                 // index. For example, 393241 becomes 393243 and 393497 becomes 393499, so both
                 // blocks share the same 256 stride.
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393499));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393755));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394011));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394267));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394523));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394779));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395035));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395291));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395547));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395803));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_10));
             }
-            else if (clsMainControl.GetNumParaValue(62, 262421) == 32 || (cbxPowerLinearMode.SelectedIndex == 2 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
+            else if (clsMainControl.GetNumParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POINT_NUMBER) == 32 || (cbxPowerLinearMode.SelectedIndex == 2 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
             {
                 //原功率校准点
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262168));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262424));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262680));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 262936));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263192));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263448));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263704));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263960));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264216));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264472));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264728));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 264984));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 265240));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 265496));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 265752));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 266008));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 266264));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 266520));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 266776));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 267032));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 267288));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 267544));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 267800));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 268056));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 268312));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 268568));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 268824));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 269080));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 269336));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 269592));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 269848));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 270104));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_0));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_10));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_11));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_12));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_13));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_14));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_15));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_16));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_17));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_18));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_19));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_20));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_21));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_22));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_23));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_24));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_25));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_26));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_27));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_28));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_29));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_30));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_31));
                 //现场功率
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393241));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393497));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393753));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394009));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394265));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394521));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394777));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395033));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395289));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395545));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395801));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396057));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396313));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396569));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396825));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397081));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397337));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397593));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397849));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398105));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398361));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398617));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398873));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399129));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399385));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399641));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399897));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400153));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400409));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400665));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400921));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 401177));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_0));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_10));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_11));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_12));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_13));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_14));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_15));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_16));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_17));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_18));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_19));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_20));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_21));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_22));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_23));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_24));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_25));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_26));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_27));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_28));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_29));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_30));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_31));
                 //现场QCW功率
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393243));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393499));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 393755));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394011));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394267));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394523));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 394779));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395035));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395291));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395547));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 395803));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396059));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396315));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396571));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 396827));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397083));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397339));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397595));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 397851));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398107));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398363));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398619));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 398875));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399131));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399387));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399643));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 399899));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400155));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400411));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400667));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 400923));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 401179));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_0));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_1));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_2));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_3));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_4));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_5));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_6));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_7));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_8));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_9));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_10));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_11));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_12));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_13));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_14));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_15));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_16));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_17));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_18));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_19));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_20));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_21));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_22));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_23));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_24));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_25));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_26));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_27));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_28));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_29));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_30));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_31));
             }
             else
             {
                 // The legacy layout has no target power block, only 11 set power points followed
                 // by 11 pulsed points. The stride is 256 starting from 7, so point 10 is 7 + 2560
                 // = 2567.
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 7));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 263));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 519));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 775));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1031));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1287));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1543));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1799));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2055));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2311));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2567));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection0));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection10));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection20));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection30));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection40));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection50));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection60));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection70));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection80));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection90));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection100));
                 //现场QCW功率
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 14));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 270));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 526));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 782));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1038));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1294));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1550));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 1806));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2062));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2318));
-                list.Add(clsMainControl.GetSingleReadBuffer(62, 2574));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection0));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection10));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection20));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection30));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection40));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection50));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection60));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection70));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection80));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection90));
+                list.Add(clsMainControl.GetSingleReadBuffer((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection100));
             }
             return list;
         }
@@ -268,7 +268,7 @@ namespace AlviVik
             // This must stay identical to the branch test in InitReadPowerLinearParaList.
             // Otherwise the boxes are filled from addresses that were not part of the read just
             // made.
-            if (clsMainControl.GetNumParaValue(62, 262421) == 11 || (cbxPowerLinearMode.SelectedIndex == 1 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
+            if (clsMainControl.GetNumParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POINT_NUMBER) == 11 || (cbxPowerLinearMode.SelectedIndex == 1 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
             {
                 // Setting the combo box here means the CS500/CS900 fallback test in the next read
                 // will choose this same layout. This holds unless the device count at 262421 says
@@ -277,152 +277,152 @@ namespace AlviVik
 
                 // The target boxes 0 to 10 map to the same 256-stride addresses used in the read
                 // list.
-                tbPowerLinearTargetPower0.Text = clsMainControl.GetParaValue(62, 262168);
-                tbPowerLinearTargetPower1.Text = clsMainControl.GetParaValue(62, 262424);
-                tbPowerLinearTargetPower2.Text = clsMainControl.GetParaValue(62, 262680);
-                tbPowerLinearTargetPower3.Text = clsMainControl.GetParaValue(62, 262936);
-                tbPowerLinearTargetPower4.Text = clsMainControl.GetParaValue(62, 263192);
-                tbPowerLinearTargetPower5.Text = clsMainControl.GetParaValue(62, 263448);
-                tbPowerLinearTargetPower6.Text = clsMainControl.GetParaValue(62, 263704);
-                tbPowerLinearTargetPower7.Text = clsMainControl.GetParaValue(62, 263960);
-                tbPowerLinearTargetPower8.Text = clsMainControl.GetParaValue(62, 264216);
-                tbPowerLinearTargetPower9.Text = clsMainControl.GetParaValue(62, 264472);
-                tbPowerLinearTargetPower10.Text = clsMainControl.GetParaValue(62, 264728);
+                tbPowerLinearTargetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_0);
+                tbPowerLinearTargetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_1);
+                tbPowerLinearTargetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_2);
+                tbPowerLinearTargetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_3);
+                tbPowerLinearTargetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_4);
+                tbPowerLinearTargetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_5);
+                tbPowerLinearTargetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_6);
+                tbPowerLinearTargetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_7);
+                tbPowerLinearTargetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_8);
+                tbPowerLinearTargetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_9);
+                tbPowerLinearTargetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_10);
 
-                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 393241);
-                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 393497);
-                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 393753);
-                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 394009);
-                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 394265);
-                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 394521);
-                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 394777);
-                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 395033);
-                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 395289);
-                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 395545);
-                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 395801);
+                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_0);
+                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_1);
+                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_2);
+                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_3);
+                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_4);
+                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_5);
+                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_6);
+                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_7);
+                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_8);
+                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_9);
+                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_10);
 
                 // The pulsed boxes read from addresses 2 above the matching set power box, the
                 // same pairing used in the read list.
-                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 393243);
-                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 393499);
-                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 393755);
-                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 394011);
-                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 394267);
-                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 394523);
-                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 394779);
-                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 395035);
-                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 395291);
-                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 395547);
-                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 395803);
+                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_0);
+                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_1);
+                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_2);
+                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_3);
+                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_4);
+                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_5);
+                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_6);
+                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_7);
+                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_8);
+                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_9);
+                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_10);
             }
-            else if (clsMainControl.GetNumParaValue(62, 262421) == 32 || (cbxPowerLinearMode.SelectedIndex == 2 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
+            else if (clsMainControl.GetNumParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POINT_NUMBER) == 32 || (cbxPowerLinearMode.SelectedIndex == 2 && (clsMainControl.laserType == LASER_TYPE.CS500 || clsMainControl.laserType == LASER_TYPE.CS900)))
             {
                 // This selects the 32-point layout, which fills boxes 0 to 31 in all three rows.
                 cbxPowerLinearMode.SelectedIndex = 2;
 
-                tbPowerLinearTargetPower0.Text = clsMainControl.GetParaValue(62, 262168);
-                tbPowerLinearTargetPower1.Text = clsMainControl.GetParaValue(62, 262424);
-                tbPowerLinearTargetPower2.Text = clsMainControl.GetParaValue(62, 262680);
-                tbPowerLinearTargetPower3.Text = clsMainControl.GetParaValue(62, 262936);
-                tbPowerLinearTargetPower4.Text = clsMainControl.GetParaValue(62, 263192);
-                tbPowerLinearTargetPower5.Text = clsMainControl.GetParaValue(62, 263448);
-                tbPowerLinearTargetPower6.Text = clsMainControl.GetParaValue(62, 263704);
-                tbPowerLinearTargetPower7.Text = clsMainControl.GetParaValue(62, 263960);
-                tbPowerLinearTargetPower8.Text = clsMainControl.GetParaValue(62, 264216);
-                tbPowerLinearTargetPower9.Text = clsMainControl.GetParaValue(62, 264472);
-                tbPowerLinearTargetPower10.Text = clsMainControl.GetParaValue(62, 264728);
+                tbPowerLinearTargetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_0);
+                tbPowerLinearTargetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_1);
+                tbPowerLinearTargetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_2);
+                tbPowerLinearTargetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_3);
+                tbPowerLinearTargetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_4);
+                tbPowerLinearTargetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_5);
+                tbPowerLinearTargetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_6);
+                tbPowerLinearTargetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_7);
+                tbPowerLinearTargetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_8);
+                tbPowerLinearTargetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_9);
+                tbPowerLinearTargetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_10);
                 // Boxes 11 to 31 are written only in this 32-point layout. The 11-point and legacy
                 // layouts leave whatever text these boxes already held.
-                tbPowerLinearTargetPower11.Text = clsMainControl.GetParaValue(62, 264984);
-                tbPowerLinearTargetPower12.Text = clsMainControl.GetParaValue(62, 265240);
-                tbPowerLinearTargetPower13.Text = clsMainControl.GetParaValue(62, 265496);
-                tbPowerLinearTargetPower14.Text = clsMainControl.GetParaValue(62, 265752);
-                tbPowerLinearTargetPower15.Text = clsMainControl.GetParaValue(62, 266008);
-                tbPowerLinearTargetPower16.Text = clsMainControl.GetParaValue(62, 266264);
-                tbPowerLinearTargetPower17.Text = clsMainControl.GetParaValue(62, 266520);
-                tbPowerLinearTargetPower18.Text = clsMainControl.GetParaValue(62, 266776);
-                tbPowerLinearTargetPower19.Text = clsMainControl.GetParaValue(62, 267032);
-                tbPowerLinearTargetPower20.Text = clsMainControl.GetParaValue(62, 267288);
-                tbPowerLinearTargetPower21.Text = clsMainControl.GetParaValue(62, 267544);
-                tbPowerLinearTargetPower22.Text = clsMainControl.GetParaValue(62, 267800);
-                tbPowerLinearTargetPower23.Text = clsMainControl.GetParaValue(62, 268056);
-                tbPowerLinearTargetPower24.Text = clsMainControl.GetParaValue(62, 268312);
-                tbPowerLinearTargetPower25.Text = clsMainControl.GetParaValue(62, 268568);
-                tbPowerLinearTargetPower26.Text = clsMainControl.GetParaValue(62, 268824);
-                tbPowerLinearTargetPower27.Text = clsMainControl.GetParaValue(62, 269080);
-                tbPowerLinearTargetPower28.Text = clsMainControl.GetParaValue(62, 269336);
-                tbPowerLinearTargetPower29.Text = clsMainControl.GetParaValue(62, 269592);
-                tbPowerLinearTargetPower30.Text = clsMainControl.GetParaValue(62, 269848);
-                tbPowerLinearTargetPower31.Text = clsMainControl.GetParaValue(62, 270104);
+                tbPowerLinearTargetPower11.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_11);
+                tbPowerLinearTargetPower12.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_12);
+                tbPowerLinearTargetPower13.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_13);
+                tbPowerLinearTargetPower14.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_14);
+                tbPowerLinearTargetPower15.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_15);
+                tbPowerLinearTargetPower16.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_16);
+                tbPowerLinearTargetPower17.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_17);
+                tbPowerLinearTargetPower18.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_18);
+                tbPowerLinearTargetPower19.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_19);
+                tbPowerLinearTargetPower20.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_20);
+                tbPowerLinearTargetPower21.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_21);
+                tbPowerLinearTargetPower22.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_22);
+                tbPowerLinearTargetPower23.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_23);
+                tbPowerLinearTargetPower24.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_24);
+                tbPowerLinearTargetPower25.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_25);
+                tbPowerLinearTargetPower26.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_26);
+                tbPowerLinearTargetPower27.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_27);
+                tbPowerLinearTargetPower28.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_28);
+                tbPowerLinearTargetPower29.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_29);
+                tbPowerLinearTargetPower30.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_30);
+                tbPowerLinearTargetPower31.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_TARGET_POWER_31);
 
                 // This is the 32-point set power row, at 393241 + index × 256 up to 401177.
-                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 393241);
-                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 393497);
-                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 393753);
-                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 394009);
-                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 394265);
-                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 394521);
-                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 394777);
-                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 395033);
-                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 395289);
-                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 395545);
-                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 395801);
-                tbPowerLinearSetPower11.Text = clsMainControl.GetParaValue(62, 396057);
-                tbPowerLinearSetPower12.Text = clsMainControl.GetParaValue(62, 396313);
-                tbPowerLinearSetPower13.Text = clsMainControl.GetParaValue(62, 396569);
-                tbPowerLinearSetPower14.Text = clsMainControl.GetParaValue(62, 396825);
-                tbPowerLinearSetPower15.Text = clsMainControl.GetParaValue(62, 397081);
-                tbPowerLinearSetPower16.Text = clsMainControl.GetParaValue(62, 397337);
-                tbPowerLinearSetPower17.Text = clsMainControl.GetParaValue(62, 397593);
-                tbPowerLinearSetPower18.Text = clsMainControl.GetParaValue(62, 397849);
-                tbPowerLinearSetPower19.Text = clsMainControl.GetParaValue(62, 398105);
-                tbPowerLinearSetPower20.Text = clsMainControl.GetParaValue(62, 398361);
-                tbPowerLinearSetPower21.Text = clsMainControl.GetParaValue(62, 398617);
-                tbPowerLinearSetPower22.Text = clsMainControl.GetParaValue(62, 398873);
-                tbPowerLinearSetPower23.Text = clsMainControl.GetParaValue(62, 399129);
-                tbPowerLinearSetPower24.Text = clsMainControl.GetParaValue(62, 399385);
-                tbPowerLinearSetPower25.Text = clsMainControl.GetParaValue(62, 399641);
-                tbPowerLinearSetPower26.Text = clsMainControl.GetParaValue(62, 399897);
-                tbPowerLinearSetPower27.Text = clsMainControl.GetParaValue(62, 400153);
-                tbPowerLinearSetPower28.Text = clsMainControl.GetParaValue(62, 400409);
-                tbPowerLinearSetPower29.Text = clsMainControl.GetParaValue(62, 400665);
-                tbPowerLinearSetPower30.Text = clsMainControl.GetParaValue(62, 400921);
-                tbPowerLinearSetPower31.Text = clsMainControl.GetParaValue(62, 401177);
+                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_0);
+                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_1);
+                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_2);
+                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_3);
+                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_4);
+                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_5);
+                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_6);
+                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_7);
+                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_8);
+                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_9);
+                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_10);
+                tbPowerLinearSetPower11.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_11);
+                tbPowerLinearSetPower12.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_12);
+                tbPowerLinearSetPower13.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_13);
+                tbPowerLinearSetPower14.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_14);
+                tbPowerLinearSetPower15.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_15);
+                tbPowerLinearSetPower16.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_16);
+                tbPowerLinearSetPower17.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_17);
+                tbPowerLinearSetPower18.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_18);
+                tbPowerLinearSetPower19.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_19);
+                tbPowerLinearSetPower20.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_20);
+                tbPowerLinearSetPower21.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_21);
+                tbPowerLinearSetPower22.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_22);
+                tbPowerLinearSetPower23.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_23);
+                tbPowerLinearSetPower24.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_24);
+                tbPowerLinearSetPower25.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_25);
+                tbPowerLinearSetPower26.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_26);
+                tbPowerLinearSetPower27.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_27);
+                tbPowerLinearSetPower28.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_28);
+                tbPowerLinearSetPower29.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_29);
+                tbPowerLinearSetPower30.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_30);
+                tbPowerLinearSetPower31.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.POWER_LINEAR_SET_POWER_31);
 
                 // This is the 32-point pulsed row, at set power address + 2 for each index up to
                 // 31.
-                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 393243);
-                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 393499);
-                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 393755);
-                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 394011);
-                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 394267);
-                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 394523);
-                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 394779);
-                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 395035);
-                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 395291);
-                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 395547);
-                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 395803);
-                tbQCWPowerLinearSetPower11.Text = clsMainControl.GetParaValue(62, 396059);
-                tbQCWPowerLinearSetPower12.Text = clsMainControl.GetParaValue(62, 396315);
-                tbQCWPowerLinearSetPower13.Text = clsMainControl.GetParaValue(62, 396571);
-                tbQCWPowerLinearSetPower14.Text = clsMainControl.GetParaValue(62, 396827);
-                tbQCWPowerLinearSetPower15.Text = clsMainControl.GetParaValue(62, 397083);
-                tbQCWPowerLinearSetPower16.Text = clsMainControl.GetParaValue(62, 397339);
-                tbQCWPowerLinearSetPower17.Text = clsMainControl.GetParaValue(62, 397595);
-                tbQCWPowerLinearSetPower18.Text = clsMainControl.GetParaValue(62, 397851);
-                tbQCWPowerLinearSetPower19.Text = clsMainControl.GetParaValue(62, 398107);
-                tbQCWPowerLinearSetPower20.Text = clsMainControl.GetParaValue(62, 398363);
-                tbQCWPowerLinearSetPower21.Text = clsMainControl.GetParaValue(62, 398619);
-                tbQCWPowerLinearSetPower22.Text = clsMainControl.GetParaValue(62, 398875);
-                tbQCWPowerLinearSetPower23.Text = clsMainControl.GetParaValue(62, 399131);
-                tbQCWPowerLinearSetPower24.Text = clsMainControl.GetParaValue(62, 399387);
-                tbQCWPowerLinearSetPower25.Text = clsMainControl.GetParaValue(62, 399643);
-                tbQCWPowerLinearSetPower26.Text = clsMainControl.GetParaValue(62, 399899);
-                tbQCWPowerLinearSetPower27.Text = clsMainControl.GetParaValue(62, 400155);
-                tbQCWPowerLinearSetPower28.Text = clsMainControl.GetParaValue(62, 400411);
-                tbQCWPowerLinearSetPower29.Text = clsMainControl.GetParaValue(62, 400667);
-                tbQCWPowerLinearSetPower30.Text = clsMainControl.GetParaValue(62, 400923);
-                tbQCWPowerLinearSetPower31.Text = clsMainControl.GetParaValue(62, 401179);
+                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_0);
+                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_1);
+                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_2);
+                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_3);
+                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_4);
+                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_5);
+                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_6);
+                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_7);
+                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_8);
+                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_9);
+                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_10);
+                tbQCWPowerLinearSetPower11.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_11);
+                tbQCWPowerLinearSetPower12.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_12);
+                tbQCWPowerLinearSetPower13.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_13);
+                tbQCWPowerLinearSetPower14.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_14);
+                tbQCWPowerLinearSetPower15.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_15);
+                tbQCWPowerLinearSetPower16.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_16);
+                tbQCWPowerLinearSetPower17.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_17);
+                tbQCWPowerLinearSetPower18.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_18);
+                tbQCWPowerLinearSetPower19.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_19);
+                tbQCWPowerLinearSetPower20.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_20);
+                tbQCWPowerLinearSetPower21.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_21);
+                tbQCWPowerLinearSetPower22.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_22);
+                tbQCWPowerLinearSetPower23.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_23);
+                tbQCWPowerLinearSetPower24.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_24);
+                tbQCWPowerLinearSetPower25.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_25);
+                tbQCWPowerLinearSetPower26.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_26);
+                tbQCWPowerLinearSetPower27.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_27);
+                tbQCWPowerLinearSetPower28.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_28);
+                tbQCWPowerLinearSetPower29.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_29);
+                tbQCWPowerLinearSetPower30.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_30);
+                tbQCWPowerLinearSetPower31.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, POWER_LINEAR_CORRECTION.QCW_POWER_LINEAR_SET_POWER_31);
             }
             else
             {
@@ -432,31 +432,31 @@ namespace AlviVik
 
                 // The address for each set power box is 7 + index × 256, matching the legacy read
                 // list.
-                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 7);
-                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 263);
-                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 519);
-                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 775);
-                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 1031);
-                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 1287);
-                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 1543);
-                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 1799);
-                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 2055);
-                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 2311);
-                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 2567);
+                tbPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection0);
+                tbPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection10);
+                tbPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection20);
+                tbPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection30);
+                tbPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection40);
+                tbPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection50);
+                tbPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection60);
+                tbPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection70);
+                tbPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection80);
+                tbPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection90);
+                tbPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection100);
 
                 // The address for each pulsed box is 14 + index × 256, matching the legacy read
                 // list.
-                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue(62, 14);
-                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue(62, 270);
-                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue(62, 526);
-                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue(62, 782);
-                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue(62, 1038);
-                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue(62, 1294);
-                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue(62, 1550);
-                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue(62, 1806);
-                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue(62, 2062);
-                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue(62, 2318);
-                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue(62, 2574);
+                tbQCWPowerLinearSetPower0.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection0);
+                tbQCWPowerLinearSetPower1.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection10);
+                tbQCWPowerLinearSetPower2.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection20);
+                tbQCWPowerLinearSetPower3.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection30);
+                tbQCWPowerLinearSetPower4.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection40);
+                tbQCWPowerLinearSetPower5.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection50);
+                tbQCWPowerLinearSetPower6.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection60);
+                tbQCWPowerLinearSetPower7.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection70);
+                tbQCWPowerLinearSetPower8.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection80);
+                tbQCWPowerLinearSetPower9.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection90);
+                tbQCWPowerLinearSetPower10.Text = clsMainControl.GetParaValue((int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection100);
             }
         }
     }

@@ -224,37 +224,36 @@ namespace AlviVik
 
             switch (cbxPowerLinearMode.SelectedIndex)
             {
-                // Mode 0 queues only the 11 continuous and 11 QCW set-power boxes, using raw
-                // numeric parameter ids instead of named constants. It queues no target powers and
-                // no point count. The continuous ids run 7, 263, 519 and so on, each 256 above the
+                // Mode 0 queues only the 11 continuous and 11 QCW set-power boxes. It queues no
+                // target powers and no point count. The continuous ids run 7, 263, 519 and so on, each 256 above the
                 // last, so point k is 7 + 256 * k; point 10 is 7 + 2560 = 2567.
                 case 0:
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower0, (int)PARA_TYPE.MASTER_PARA, 7);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower1, (int)PARA_TYPE.MASTER_PARA, 263);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower2, (int)PARA_TYPE.MASTER_PARA, 519);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower3, (int)PARA_TYPE.MASTER_PARA, 775);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower4, (int)PARA_TYPE.MASTER_PARA, 1031);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower5, (int)PARA_TYPE.MASTER_PARA, 1287);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower6, (int)PARA_TYPE.MASTER_PARA, 1543);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower7, (int)PARA_TYPE.MASTER_PARA, 1799);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower8, (int)PARA_TYPE.MASTER_PARA, 2055);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower9, (int)PARA_TYPE.MASTER_PARA, 2311);
-                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower10, (int)PARA_TYPE.MASTER_PARA, 2567);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower0, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection0);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower1, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection10);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower2, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection20);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower3, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection30);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower4, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection40);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower5, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection50);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower6, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection60);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower7, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection70);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower8, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection80);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower9, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection90);
+                    clsMainControl.SetTextBoxPara(tbPowerLinearSetPower10, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.PowerLinearCorrection100);
 
                     // The QCW ids follow the same 256 stride starting at 14, so point k is 14 +
                     // 256 * k; point 10 is 14 + 2560 = 2574. Each is 7 above the continuous id of
                     // the same index.
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower0, (int)PARA_TYPE.MASTER_PARA, 14);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower1, (int)PARA_TYPE.MASTER_PARA, 270);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower2, (int)PARA_TYPE.MASTER_PARA, 526);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower3, (int)PARA_TYPE.MASTER_PARA, 782);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower4, (int)PARA_TYPE.MASTER_PARA, 1038);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower5, (int)PARA_TYPE.MASTER_PARA, 1294);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower6, (int)PARA_TYPE.MASTER_PARA, 1550);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower7, (int)PARA_TYPE.MASTER_PARA, 1806);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower8, (int)PARA_TYPE.MASTER_PARA, 2062);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower9, (int)PARA_TYPE.MASTER_PARA, 2318);
-                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower10, (int)PARA_TYPE.MASTER_PARA, 2574);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower0, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection0);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower1, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection10);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower2, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection20);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower3, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection30);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower4, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection40);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower5, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection50);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower6, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection60);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower7, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection70);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower8, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection80);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower9, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection90);
+                    clsMainControl.SetTextBoxPara(tbQCWPowerLinearSetPower10, (int)PARA_TYPE.MASTER_PARA, (int)MASTER_ID.QCWPowerLinearCorrection100);
                     break;
                 // Mode 1 uses the 11-point table. It queues the point count for both continuous
                 // and QCW before the points themselves, then target power, continuous set power
