@@ -207,11 +207,9 @@ namespace AlviVik
             // The flag starts true for this read. Its value is checked only after
             // CheckReadParaResult reports that the read has finished.
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> ReadParaList = new List<byte[]>();
-            ReadParaList = InitReadPowerLinearParaList();
             // The request list has to be handed over before ReadPara starts, because ReadPara
             // works from that list.
-            clsMainControl.InitReadParaList(ReadParaList);
+            clsMainControl.InitReadParaList(InitReadPowerLinearParaList());
             clsMainControl.ReadPara();
 
             // The poll runs iManualReadParaTimeOut / 100 + 2 rounds of about 100 ms each, two more

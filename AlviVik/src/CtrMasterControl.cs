@@ -19,13 +19,10 @@ namespace AlviVik
             // The flag is reset to true before each read, so a failure left over from an earlier
             // read cannot mark this one as failed.
             clsMainControl.bReadParaResultSuccess = true;
-            List<byte[]> readParaList = new List<byte[]>();
 
             // The list returned here is handed to clsMainControl as the set of parameters this
             // read requests.
-            readParaList = InitReadPowerDisplayParaList();
-
-            clsMainControl.InitReadParaList(readParaList);
+            clsMainControl.InitReadParaList(InitReadPowerDisplayParaList());
             clsMainControl.ReadPara();
 
             // The number of polls is derived from the timeout at 100 ms per poll, plus two extra
