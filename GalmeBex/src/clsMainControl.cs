@@ -486,12 +486,12 @@ namespace GalmeBex
             iniFile = new clsIniFile(iniFilePath);
 
             //读取配置参数
-            Configuration cfa = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             // Both keys must exist. A missing key makes the indexer return null, and .Value then
             // throws before the try below is reached.
-            password = cfa.AppSettings.Settings["Password"].Value;
+            password = config.AppSettings.Settings["Password"].Value;
 
-            String strLanguage = cfa.AppSettings.Settings["Language"].Value;
+            String strLanguage = config.AppSettings.Settings["Language"].Value;
             try
             {
                 // Any value other than exactly "CH" or "EN", including other letter case, falls
