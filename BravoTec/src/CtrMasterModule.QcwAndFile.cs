@@ -259,9 +259,9 @@ namespace BravoTec
                             MessageBox.Show( clsMainControl.GetTitleName( TITLE_NAME.About_Title_SaveFail ) );
                             return;
                         }
+                        MessageBox.Show( clsMainControl.GetTitleName( TITLE_NAME.About_Title_SaveSuccess ) );
                     }
 
-                    MessageBox.Show( clsMainControl.GetTitleName( TITLE_NAME.About_Title_SaveSuccess ) );
                     if ( !clsMainControl.bReadParaResultSuccess )
                     {
                         FormReadParaResult frm = new FormReadParaResult();

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -421,11 +422,18 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
-            // The lock is released only after the delay. If Process.Start throws, this line is
-            // never reached.
+            // The lock is released only after the delay, also when the program could not be
+            // started.
             clsMainControl.Delay(iOpenSoftwareDelay);
             bEnableOpenSoftware = true;
         }
@@ -465,7 +473,14 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
             clsMainControl.Delay(iOpenSoftwareDelay);
@@ -507,7 +522,14 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
             clsMainControl.Delay(iOpenSoftwareDelay);
@@ -549,7 +571,14 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
             clsMainControl.Delay(iOpenSoftwareDelay);
@@ -591,7 +620,14 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
             clsMainControl.Delay(iOpenSoftwareDelay);
@@ -632,7 +668,14 @@ namespace VelvoRia
                     CreateNoWindow = true,
                     Arguments = li.IP + " " + li.LaserType
                 };
-                Process.Start(psi);
+                try
+                {
+                    Process.Start(psi);
+                }
+                catch (Win32Exception)
+                {
+                    MessageBox.Show(clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件));
+                }
             }
 
             clsMainControl.Delay(iOpenSoftwareDelay);

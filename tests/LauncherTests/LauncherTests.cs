@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using VelvoRia;
 using Xunit;
@@ -109,11 +107,12 @@ namespace LauncherTests
                 Assert.True(f.bEnableOpenSoftware);
 
                 // after Info on row 6, row 1 of the one-row last page still opens its laser's program,
-                // which is not in the test host's folder: the start is tried there and fails
+                // which is not in the test host's folder: the start is tried there, fails and says so,
+                // and the next click is taken again
                 Modal(() => Call(f, "lblInfomation6_Click"));
                 Call(f, "lblNextPage_Click");
-                var e = Assert.Throws<TargetInvocationException>(() => Call(f, "lblControl1_Click"));
-                Assert.IsType<Win32Exception>(e.InnerException);
+                Assert.Equal(new[] { clsMainControl.GetMsg(MsgInfo.未找到匹配的控制软件) }, Messages(() => Call(f, "lblControl1_Click")));
+                Assert.True(f.bEnableOpenSoftware);
             }
             finally
             {

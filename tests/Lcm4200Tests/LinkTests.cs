@@ -358,6 +358,8 @@ namespace Lcm4200Tests
             CtrMasterModule page = Page();
             string file = Path.Combine(Path.GetTempPath(), "lcm4200test.rlp4200");
             File.Delete(file);
+            // a cancelled save dialog writes nothing and says no success
+            Assert.DoesNotContain(Msg(TITLE_NAME.About_Title_SaveSuccess), Messages(() => Call(page, "btnSaveToFile_Click")));
             var shown = Dialogs(() => Call(page, "btnSaveToFile_Click"), f => ChooseFile(f, file));
             Assert.Equal(Msg(TITLE_NAME.About_Title_SaveSuccess), shown.Last().text);
             string[] lines = File.ReadAllLines(file);
